@@ -71,7 +71,7 @@ namespace EntityData
                     //获取数据库当前时间
                     sql = "select sysdate from dual";
                     break;
-                case DBMSTypeEnum.SQLSERVER:
+                case DBMSTypeEnum.SQLServer:
                 default:
                     //获取数据库当前时间
                     sql = "select getdate() from RegInfo";
@@ -95,7 +95,7 @@ namespace EntityData
                     //获取数据库当前时间
                     sql = "select sysdate from dual";
                     break;
-                case DBMSTypeEnum.SQLSERVER:
+                case DBMSTypeEnum.SQLServer:
                 default:
                     //获取数据库当前时间
                     sql = "select getdate() from RegInfo";

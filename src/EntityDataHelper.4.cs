@@ -5,7 +5,7 @@ namespace EntityData
     /// derives from. Each method here can be called again without harm. It creates only the tables
     /// that are missing and leaves existing ones as they are.
     /// </summary>
-    public class EntityDataHelper : DataBaseOra
+    public partial class EntityDataHelper : DataBaseOra
     {
         #region 二次开发：创建相关电子数据表
 

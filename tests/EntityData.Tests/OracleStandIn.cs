@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Data;
 using EntityData;
 using Xunit;
 
@@ -6,9 +7,10 @@ namespace EntityData.Tests
 {
     /// <summary>
     /// Connects the library, as its host program does, to the Oracle stand-in that
-    /// stubs/oracle-db/start runs (database, user and password "entitydata").
+    /// stubs/oracle-db/start runs (database, user and password "entitydata"), and reads the
+    /// database back for the tests.
     /// </summary>
-    internal static class OracleStandIn
+    internal class OracleStandIn : DataBaseOra
     {
         internal static Hashtable Login(string pwd)
         {
@@ -23,7 +25,33 @@ namespace EntityData.Tests
         {
             SqlHelper.CurrentDBMSType = DBMSTypeEnum.ORACLE;
             string msg = "";
-            Assert.True(ConnectionString.connectdb(Login("entitydata"), ref msg), msg);
+            Assert.True(EntityData.ConnectionString.connectdb(Login("entitydata"), ref msg), msg);
+        }
+
+        /// <summary>Connects to a database holding no table.</summary>
+        internal static void ConnectEmpty()
+        {
+            Connect();
+            foreach (DataRow r in Query("select table_name from user_tables").Rows)
+                Run("drop table " + r[0]);
+            Run("drop view if exists DN_MACHINAPPHEAD");
+        }
+
+        internal static DataTable Query(string sql, params object[] values)
+        {
+            DataTable t = new DataTable();
+            FillDataTable(sql, t, true, values);
+            return t;
+        }
+
+        internal static object Scalar(string sql, params object[] values)
+        {
+            return ExecuteScalar(sql, values);
+        }
+
+        internal static int Run(string sql, params object[] values)
+        {
+            return ExecuteNonQuery(sql, values);
         }
     }
 }

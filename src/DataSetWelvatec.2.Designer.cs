@@ -8,6 +8,14 @@ namespace EntityData {
     public partial class DataSetWelvatec : global::System.Data.DataSet {
 
         public partial class QueryListRow : global::System.Data.DataRow {
+            
+            private QueryListDataTable tableQueryList;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableQueryList = ((QueryListDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string InTradeName {

@@ -17,6 +17,52 @@ namespace EntityData {
         ///</summary>
         public partial class QueryListDataTable : DataTable, global::System.Collections.IEnumerable {
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QueryListDataTable() {
+                this.TableName = "QueryList";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected QueryListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new QueryListDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QueryListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(QueryListRow);
+            }
+            
             /// <summary>
             /// This builds the XML schema type for the table. It is a sequence holding any XML
             /// Schema content plus one diffgram element, and two fixed attributes identify the
@@ -692,6 +738,103 @@ namespace EntityData {
                 this.columnQPSTATUSMESS = base.Columns["QPSTATUSMESS"];
                 this.columnQPOUTSTATUS = base.Columns["QPOUTSTATUS"];
                 this.columnQPOUTSTATUSMESS = base.Columns["QPOUTSTATUSMESS"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnROTATERVSNGDBLNO = new global::System.Data.DataColumn("ROTATERVSNGDBLNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnROTATERVSNGDBLNO);
+                this.columnROTATEDCLNO = new global::System.Data.DataColumn("ROTATEDCLNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnROTATEDCLNO);
+                this.columnRVSNGDTYPECD = new global::System.Data.DataColumn("RVSNGDTYPECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRVSNGDTYPECD);
+                this.columnRCVGDETPSNO = new global::System.Data.DataColumn("RCVGDETPSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDETPSNO);
+                this.columnRCVGDETPSSCCD = new global::System.Data.DataColumn("RCVGDETPSSCCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDETPSSCCD);
+                this.columnRCVGDETPSNM = new global::System.Data.DataColumn("RCVGDETPSNM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDETPSNM);
+                this.columnCNSNETPSNO = new global::System.Data.DataColumn("CNSNETPSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNETPSNO);
+                this.columnCNSNETPSSCCD = new global::System.Data.DataColumn("CNSNETPSSCCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNETPSSCCD);
+                this.columnCNSNETPSNM = new global::System.Data.DataColumn("CNSNETPSNM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNETPSNM);
+                this.columnCNSNPLCCUSCD = new global::System.Data.DataColumn("CNSNPLCCUSCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNPLCCUSCD);
+                this.columnCNSNETPSINNERNO = new global::System.Data.DataColumn("CNSNETPSINNERNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNETPSINNERNO);
+                this.columnCNSNDCLETPSNO = new global::System.Data.DataColumn("CNSNDCLETPSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNDCLETPSNO);
+                this.columnCNSNDCLETPSSCCD = new global::System.Data.DataColumn("CNSNDCLETPSSCCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNDCLETPSSCCD);
+                this.columnCNSNDCLETPSNM = new global::System.Data.DataColumn("CNSNDCLETPSNM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNDCLETPSNM);
+                this.columnCNSNTRSPTYPECD = new global::System.Data.DataColumn("CNSNTRSPTYPECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNTRSPTYPECD);
+                this.columnCNSNTRSPMCNO = new global::System.Data.DataColumn("CNSNTRSPMCNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNTRSPMCNO);
+                this.columnCNSNCUSMSLNO = new global::System.Data.DataColumn("CNSNCUSMSLNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNCUSMSLNO);
+                this.columnCNSNDCLERNAME = new global::System.Data.DataColumn("CNSNDCLERNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNDCLERNAME);
+                this.columnCNSNINPUTTIME = new global::System.Data.DataColumn("CNSNINPUTTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNINPUTTIME);
+                this.columnCNSNDCLTIME = new global::System.Data.DataColumn("CNSNDCLTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNDCLTIME);
+                this.columnCNSNTIME = new global::System.Data.DataColumn("CNSNTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNTIME);
+                this.columnCNSNRMK = new global::System.Data.DataColumn("CNSNRMK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCNSNRMK);
+                this.columnRCVGDPLCCUSCD = new global::System.Data.DataColumn("RCVGDPLCCUSCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDPLCCUSCD);
+                this.columnRCVGDETPSINNERNO = new global::System.Data.DataColumn("RCVGDETPSINNERNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDETPSINNERNO);
+                this.columnRCVGDDCLETPSNO = new global::System.Data.DataColumn("RCVGDDCLETPSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDDCLETPSNO);
+                this.columnRCVGDDCLETPSSCCD = new global::System.Data.DataColumn("RCVGDDCLETPSSCCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDDCLETPSSCCD);
+                this.columnRCVGDDCLETPSNM = new global::System.Data.DataColumn("RCVGDDCLETPSNM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDDCLETPSNM);
+                this.columnRCVGDINPUTTIME = new global::System.Data.DataColumn("RCVGDINPUTTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDINPUTTIME);
+                this.columnRCVGDDCLTIME = new global::System.Data.DataColumn("RCVGDDCLTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDDCLTIME);
+                this.columnRCVGDTIME = new global::System.Data.DataColumn("RCVGDTIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDTIME);
+                this.columnRCVGDDCLERNAME = new global::System.Data.DataColumn("RCVGDDCLERNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDDCLERNAME);
+                this.columnRCVGDTRSPTYPECD = new global::System.Data.DataColumn("RCVGDTRSPTYPECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDTRSPTYPECD);
+                this.columnRCVGDTRSPMCNO = new global::System.Data.DataColumn("RCVGDTRSPMCNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDTRSPMCNO);
+                this.columnRCVGDCUSMSLNO = new global::System.Data.DataColumn("RCVGDCUSMSLNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDCUSMSLNO);
+                this.columnRCVGDRMK = new global::System.Data.DataColumn("RCVGDRMK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRCVGDRMK);
+                this.columnQPSTATUS = new global::System.Data.DataColumn("QPSTATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQPSTATUS);
+                this.columnQPSTATUSMESS = new global::System.Data.DataColumn("QPSTATUSMESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQPSTATUSMESS);
+                this.columnQPOUTSTATUS = new global::System.Data.DataColumn("QPOUTSTATUS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQPOUTSTATUS);
+                this.columnQPOUTSTATUSMESS = new global::System.Data.DataColumn("QPOUTSTATUSMESS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQPOUTSTATUSMESS);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSEQNO}, true));
+                this.columnSEQNO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_BILLHEADRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_BILLHEADRow);
             }
         }
     }

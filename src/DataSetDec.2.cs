@@ -17,6 +17,23 @@ namespace EntityData {
             /// how these accessors find their values.
             /// </summary>
             private DN_DECCONTAINERDataTable tableDN_DECCONTAINER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_DECCONTAINERRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDN_DECCONTAINER = ((DN_DECCONTAINERDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SEQNO {
+                get {
+                    return ((string)(this[this.tableDN_DECCONTAINER.SEQNOColumn]));
+                }
+                set {
+                    this[this.tableDN_DECCONTAINER.SEQNOColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal GNO {
                 get {

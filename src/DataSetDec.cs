@@ -11,6 +11,98 @@ namespace EntityData {
         ///</summary>
         public partial class DN_DECCONTAINERDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnSEQNO;
+            
+            private global::System.Data.DataColumn columnGNO;
+            
+            private global::System.Data.DataColumn columnCONTAINERID;
+            
+            private global::System.Data.DataColumn columnCONTAINERMD;
+            
+            private global::System.Data.DataColumn columnCONTAINERWT;
+            
+            private global::System.Data.DataColumn columnNOTES;
+            
+            private DN_DECCONTAINERRowChangeEventHandler fd;
+            
+            private DN_DECCONTAINERRowChangeEventHandler fe;
+            
+            private DN_DECCONTAINERRowChangeEventHandler ff;
+            
+            private DN_DECCONTAINERRowChangeEventHandler fg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_DECCONTAINERDataTable() {
+                this.TableName = "DN_DECCONTAINER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_DECCONTAINERDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_DECCONTAINERDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GNOColumn {
+                get {
+                    return this.columnGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTAINERIDColumn {
+                get {
+                    return this.columnCONTAINERID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTAINERMDColumn {
+                get {
+                    return this.columnCONTAINERMD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTAINERWTColumn {
+                get {
+                    return this.columnCONTAINERWT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTESColumn {
+                get {
+                    return this.columnNOTES;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataSetDec.DN_DECCONTAINERRow AddDN_DECCONTAINERRow(string SEQNO, decimal GNO, string CONTAINERID, string CONTAINERMD, decimal CONTAINERWT, string NOTES) {
                 DN_DECCONTAINERRow row = ((DN_DECCONTAINERRow)(this.NewRow()));
@@ -986,8 +1078,8 @@ namespace EntityData {
             }
             
             /// <summary>
-            /// Handlers are stored in fh. They are not invoked by any code in this class, so
-            /// raising the event depends on the table's change overrides.
+            /// Handlers are stored in fh. OnRowChanging, in the table's other piece, invokes
+            /// them, so raising the event depends on the table's change overrides.
             /// </summary>
             public event DN_DECHEADRowChangeEventHandler DN_DECHEADRowChanging {
                 add {

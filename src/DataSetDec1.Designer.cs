@@ -355,32 +355,32 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.DN_DECHEADRowChangedEvent != null)) {
-                    this.DN_DECHEADRowChangedEvent(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
+                if ((this.fi != null)) {
+                    this.fi(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.DN_DECHEADRowChangingEvent != null)) {
-                    this.DN_DECHEADRowChangingEvent(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
+                if ((this.fh != null)) {
+                    this.fh(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.DN_DECHEADRowDeletedEvent != null)) {
-                    this.DN_DECHEADRowDeletedEvent(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
+                if ((this.fk != null)) {
+                    this.fk(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.DN_DECHEADRowDeletingEvent != null)) {
-                    this.DN_DECHEADRowDeletingEvent(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
+                if ((this.fj != null)) {
+                    this.fj(this, new DN_DECHEADRowChangeEvent(((DN_DECHEADRow)(e.Row)), e.Action));
                 }
             }
             
@@ -482,6 +482,108 @@ namespace EntityData {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_DECLICENSEDOCUDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_DECLICENSEDOCUDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQNOColumn {
+                get {
+                    return this.columnSEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GNOColumn {
+                get {
+                    return this.columnGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DOCUCODEColumn {
+                get {
+                    return this.columnDOCUCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CERTCODEColumn {
+                get {
+                    return this.columnCERTCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_DECLICENSEDOCUDataTable cln = ((DN_DECLICENSEDOCUDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_DECLICENSEDOCUDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSEQNO = base.Columns["SEQNO"];
+                this.columnGNO = base.Columns["GNO"];
+                this.columnDOCUCODE = base.Columns["DOCUCODE"];
+                this.columnCERTCODE = base.Columns["CERTCODE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQNO = new global::System.Data.DataColumn("SEQNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQNO);
+                this.columnGNO = new global::System.Data.DataColumn("GNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGNO);
+                this.columnDOCUCODE = new global::System.Data.DataColumn("DOCUCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDOCUCODE);
+                this.columnCERTCODE = new global::System.Data.DataColumn("CERTCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCERTCODE);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSEQNO,
+                                this.columnGNO}, true));
+                this.columnSEQNO.AllowDBNull = false;
+                this.columnGNO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_DECLICENSEDOCURow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_DECLICENSEDOCURow);
             }
         }
     }

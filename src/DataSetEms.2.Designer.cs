@@ -5,10 +5,6 @@ namespace EntityData {
     public partial class DataSetEms : global::System.Data.DataSet {
         public partial class DN_EMSIMGDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            private global::System.Data.DataColumn columnEMSTRGNO;
-            
-            private global::System.Data.DataColumn columnDUTYRATE;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn APPRAMTColumn {
                 get {

@@ -7,10 +7,439 @@ namespace EntityData {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetEms : global::System.Data.DataSet {
+        private DN_EMSHEADDataTable tableDN_EMSHEAD;
+        
+        private DN_EMSIMGDataTable tableDN_EMSIMG;
+        
+        private DN_EMSEXGDataTable tableDN_EMSEXG;
+        
+        private DN_EMSCMDataTable tableDN_EMSCM;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetEms() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_EMSHEADDataTable DN_EMSHEAD {
+            get {
+                return this.tableDN_EMSHEAD;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_EMSIMGDataTable DN_EMSIMG {
+            get {
+                return this.tableDN_EMSIMG;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_EMSEXGDataTable DN_EMSEXG {
+            get {
+                return this.tableDN_EMSEXG;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_EMSCMDataTable DN_EMSCM {
+            get {
+                return this.tableDN_EMSCM;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableDN_EMSHEAD = ((DN_EMSHEADDataTable)(base.Tables["DN_EMSHEAD"]));
+            if ((this.tableDN_EMSHEAD != null)) {
+                this.tableDN_EMSHEAD.InitVars();
+            }
+            this.tableDN_EMSIMG = ((DN_EMSIMGDataTable)(base.Tables["DN_EMSIMG"]));
+            if ((this.tableDN_EMSIMG != null)) {
+                this.tableDN_EMSIMG.InitVars();
+            }
+            this.tableDN_EMSEXG = ((DN_EMSEXGDataTable)(base.Tables["DN_EMSEXG"]));
+            if ((this.tableDN_EMSEXG != null)) {
+                this.tableDN_EMSEXG.InitVars();
+            }
+            this.tableDN_EMSCM = ((DN_EMSCMDataTable)(base.Tables["DN_EMSCM"]));
+            if ((this.tableDN_EMSCM != null)) {
+                this.tableDN_EMSCM.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetEms";
+            this.tableDN_EMSHEAD = new DN_EMSHEADDataTable();
+            base.Tables.Add(this.tableDN_EMSHEAD);
+            this.tableDN_EMSIMG = new DN_EMSIMGDataTable();
+            base.Tables.Add(this.tableDN_EMSIMG);
+            this.tableDN_EMSEXG = new DN_EMSEXGDataTable();
+            base.Tables.Add(this.tableDN_EMSEXG);
+            this.tableDN_EMSCM = new DN_EMSCMDataTable();
+            base.Tables.Add(this.tableDN_EMSCM);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class DN_EMSHEADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnCOPEMSNO;
+            
+            private global::System.Data.DataColumn columnEMSNO;
+            
+            private global::System.Data.DataColumn columnEMSTYPE;
+            
+            private global::System.Data.DataColumn columnMASTERCUSTOMS;
+            
+            private global::System.Data.DataColumn columnMASTERFTC;
+            
+            private global::System.Data.DataColumn columnDISTRICTCODE;
+            
+            private global::System.Data.DataColumn columnTRADECODE;
+            
+            private global::System.Data.DataColumn columnTRADENAME;
+            
+            private global::System.Data.DataColumn columnOWNERCODE;
+            
+            private global::System.Data.DataColumn columnOWNERNAME;
+            
+            private global::System.Data.DataColumn columnFOREIGNCONAME;
+            
+            private global::System.Data.DataColumn columnFOREIGNMGR;
+            
+            private global::System.Data.DataColumn columnTRADEMODE;
+            
+            private global::System.Data.DataColumn columnCUTMODE;
+            
+            private global::System.Data.DataColumn columnTRADECOUNTRY;
+            
+            private global::System.Data.DataColumn columnTRANSMODE;
+            
+            private global::System.Data.DataColumn columnINRATIO;
+            
+            private global::System.Data.DataColumn columnAGREENO;
+            
+            private global::System.Data.DataColumn columnLICENSENO;
+            
+            private global::System.Data.DataColumn columnEMSAPPRNO;
+            
+            private global::System.Data.DataColumn columnCONTRNO;
+            
+            private global::System.Data.DataColumn columnCONTROUT;
+            
+            private global::System.Data.DataColumn columnAPPRIMGAMT;
+            
+            private global::System.Data.DataColumn columnIMCURR;
+            
+            private global::System.Data.DataColumn columnAPPREXGAMT;
+            
+            private global::System.Data.DataColumn columnEXCURR;
+            
+            private global::System.Data.DataColumn columnPRODUCETYPE;
+            
+            private global::System.Data.DataColumn columnPAYMODE;
+            
+            private global::System.Data.DataColumn columnENDDATE;
+            
+            private global::System.Data.DataColumn columnIEPORT;
+            
+            private global::System.Data.DataColumn columnIMGAMOUNT;
+            
+            private global::System.Data.DataColumn columnIMGITEMS;
+            
+            private global::System.Data.DataColumn columnEXGAMOUNT;
+            
+            private global::System.Data.DataColumn columnEXGITEMS;
+            
+            private global::System.Data.DataColumn columnMANAGEOBJECT;
+            
+            private global::System.Data.DataColumn columnINPUTDATE;
+            
+            private global::System.Data.DataColumn columnDECLAREDATE;
+            
+            private global::System.Data.DataColumn columnWASTAGEDECFLAG;
+            
+            private global::System.Data.DataColumn columnLIMITFLAG;
+            
+            private global::System.Data.DataColumn columnINVESTMODE;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnPMCOPEMSNO;
+            
+            private global::System.Data.DataColumn columnISDOWN;
+            
+            private global::System.Data.DataColumn columnBEGINDATE;
+            
+            private global::System.Data.DataColumn columnSTATUS;
+            
+            private DN_EMSHEADRowChangeEventHandler rowChangingHandler;
+            
+            private DN_EMSHEADRowChangeEventHandler rowChangedHandler;
+            
+            private DN_EMSHEADRowChangeEventHandler rowDeletingHandler;
+            
+            private DN_EMSHEADRowChangeEventHandler rowDeletedHandler;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_EMSHEADDataTable() {
+                this.TableName = "DN_EMSHEAD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_EMSHEADDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_EMSHEADDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COPEMSNOColumn {
+                get {
+                    return this.columnCOPEMSNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMSNOColumn {
+                get {
+                    return this.columnEMSNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMSTYPEColumn {
+                get {
+                    return this.columnEMSTYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MASTERCUSTOMSColumn {
+                get {
+                    return this.columnMASTERCUSTOMS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MASTERFTCColumn {
+                get {
+                    return this.columnMASTERFTC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DISTRICTCODEColumn {
+                get {
+                    return this.columnDISTRICTCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRADECODEColumn {
+                get {
+                    return this.columnTRADECODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRADENAMEColumn {
+                get {
+                    return this.columnTRADENAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OWNERCODEColumn {
+                get {
+                    return this.columnOWNERCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OWNERNAMEColumn {
+                get {
+                    return this.columnOWNERNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FOREIGNCONAMEColumn {
+                get {
+                    return this.columnFOREIGNCONAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FOREIGNMGRColumn {
+                get {
+                    return this.columnFOREIGNMGR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRADEMODEColumn {
+                get {
+                    return this.columnTRADEMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CUTMODEColumn {
+                get {
+                    return this.columnCUTMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRADECOUNTRYColumn {
+                get {
+                    return this.columnTRADECOUNTRY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRANSMODEColumn {
+                get {
+                    return this.columnTRANSMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INRATIOColumn {
+                get {
+                    return this.columnINRATIO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AGREENOColumn {
+                get {
+                    return this.columnAGREENO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LICENSENOColumn {
+                get {
+                    return this.columnLICENSENO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMSAPPRNOColumn {
+                get {
+                    return this.columnEMSAPPRNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTRNOColumn {
+                get {
+                    return this.columnCONTRNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROUTColumn {
+                get {
+                    return this.columnCONTROUT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPRIMGAMTColumn {
+                get {
+                    return this.columnAPPRIMGAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMCURRColumn {
+                get {
+                    return this.columnIMCURR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPREXGAMTColumn {
+                get {
+                    return this.columnAPPREXGAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXCURRColumn {
+                get {
+                    return this.columnEXCURR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PRODUCETYPEColumn {
+                get {
+                    return this.columnPRODUCETYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PAYMODEColumn {
+                get {
+                    return this.columnPAYMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENDDATEColumn {
+                get {
+                    return this.columnENDDATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IEPORTColumn {
+                get {
+                    return this.columnIEPORT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMGAMOUNTColumn {
+                get {
+                    return this.columnIMGAMOUNT;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IMGITEMSColumn {
@@ -572,13 +1001,13 @@ namespace EntityData {
             
             private global::System.Data.DataColumn columnNOTE;
             
-            private DN_EMSIMGRowChangeEventHandler rowChangingHandler;
+            private DN_EMSIMGRowChangeEventHandler jg;
             
-            private DN_EMSIMGRowChangeEventHandler rowChangedHandler;
+            private DN_EMSIMGRowChangeEventHandler jh;
             
-            private DN_EMSIMGRowChangeEventHandler rowDeletingHandler;
+            private DN_EMSIMGRowChangeEventHandler ji;
             
-            private DN_EMSIMGRowChangeEventHandler rowDeletedHandler;
+            private DN_EMSIMGRowChangeEventHandler jj;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DN_EMSIMGDataTable() {
@@ -692,6 +1121,504 @@ namespace EntityData {
                 get {
                     return this.columnDECPRICE;
                 }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class DN_EMSEXGDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCOPEMSNO;
+            
+            private global::System.Data.DataColumn columnGNO;
+            
+            private global::System.Data.DataColumn columnPMCOPEMSNO;
+            
+            private global::System.Data.DataColumn columnEMSTRGNO;
+            
+            private global::System.Data.DataColumn columnCODET;
+            
+            private global::System.Data.DataColumn columnCODES;
+            
+            private global::System.Data.DataColumn columnGNAME;
+            
+            private global::System.Data.DataColumn columnGMODEL;
+            
+            private global::System.Data.DataColumn columnUNIT;
+            
+            private global::System.Data.DataColumn columnUNIT1;
+            
+            private global::System.Data.DataColumn columnQTY;
+            
+            private global::System.Data.DataColumn columnDECPRICE;
+            
+            private global::System.Data.DataColumn columnAPPRAMT;
+            
+            private global::System.Data.DataColumn columnCURR;
+            
+            private global::System.Data.DataColumn columnCOUNTRYCODE;
+            
+            private global::System.Data.DataColumn columnDUTYMODE;
+            
+            private global::System.Data.DataColumn columnFACTOR1;
+            
+            private global::System.Data.DataColumn columnMODIFYMARK;
+            
+            private global::System.Data.DataColumn columnDUTYRATE;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_EMSEXGDataTable() {
+                this.TableName = "DN_EMSEXG";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_EMSEXGDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_EMSEXGDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COPEMSNOColumn {
+                get {
+                    return this.columnCOPEMSNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GNOColumn {
+                get {
+                    return this.columnGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PMCOPEMSNOColumn {
+                get {
+                    return this.columnPMCOPEMSNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMSTRGNOColumn {
+                get {
+                    return this.columnEMSTRGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CODETColumn {
+                get {
+                    return this.columnCODET;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CODESColumn {
+                get {
+                    return this.columnCODES;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GNAMEColumn {
+                get {
+                    return this.columnGNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GMODELColumn {
+                get {
+                    return this.columnGMODEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UNITColumn {
+                get {
+                    return this.columnUNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UNIT1Column {
+                get {
+                    return this.columnUNIT1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QTYColumn {
+                get {
+                    return this.columnQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DECPRICEColumn {
+                get {
+                    return this.columnDECPRICE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPRAMTColumn {
+                get {
+                    return this.columnAPPRAMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CURRColumn {
+                get {
+                    return this.columnCURR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COUNTRYCODEColumn {
+                get {
+                    return this.columnCOUNTRYCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DUTYMODEColumn {
+                get {
+                    return this.columnDUTYMODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FACTOR1Column {
+                get {
+                    return this.columnFACTOR1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODIFYMARKColumn {
+                get {
+                    return this.columnMODIFYMARK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DUTYRATEColumn {
+                get {
+                    return this.columnDUTYRATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTEColumn {
+                get {
+                    return this.columnNOTE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_EMSEXGDataTable cln = ((DN_EMSEXGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_EMSEXGDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCOPEMSNO = base.Columns["COPEMSNO"];
+                this.columnGNO = base.Columns["GNO"];
+                this.columnPMCOPEMSNO = base.Columns["PMCOPEMSNO"];
+                this.columnEMSTRGNO = base.Columns["EMSTRGNO"];
+                this.columnCODET = base.Columns["CODET"];
+                this.columnCODES = base.Columns["CODES"];
+                this.columnGNAME = base.Columns["GNAME"];
+                this.columnGMODEL = base.Columns["GMODEL"];
+                this.columnUNIT = base.Columns["UNIT"];
+                this.columnUNIT1 = base.Columns["UNIT1"];
+                this.columnQTY = base.Columns["QTY"];
+                this.columnDECPRICE = base.Columns["DECPRICE"];
+                this.columnAPPRAMT = base.Columns["APPRAMT"];
+                this.columnCURR = base.Columns["CURR"];
+                this.columnCOUNTRYCODE = base.Columns["COUNTRYCODE"];
+                this.columnDUTYMODE = base.Columns["DUTYMODE"];
+                this.columnFACTOR1 = base.Columns["FACTOR1"];
+                this.columnMODIFYMARK = base.Columns["MODIFYMARK"];
+                this.columnDUTYRATE = base.Columns["DUTYRATE"];
+                this.columnNOTE = base.Columns["NOTE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCOPEMSNO = new global::System.Data.DataColumn("COPEMSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOPEMSNO);
+                this.columnGNO = new global::System.Data.DataColumn("GNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGNO);
+                this.columnPMCOPEMSNO = new global::System.Data.DataColumn("PMCOPEMSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPMCOPEMSNO);
+                this.columnEMSTRGNO = new global::System.Data.DataColumn("EMSTRGNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMSTRGNO);
+                this.columnCODET = new global::System.Data.DataColumn("CODET", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCODET);
+                this.columnCODES = new global::System.Data.DataColumn("CODES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCODES);
+                this.columnGNAME = new global::System.Data.DataColumn("GNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGNAME);
+                this.columnGMODEL = new global::System.Data.DataColumn("GMODEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGMODEL);
+                this.columnUNIT = new global::System.Data.DataColumn("UNIT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUNIT);
+                this.columnUNIT1 = new global::System.Data.DataColumn("UNIT1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUNIT1);
+                this.columnQTY = new global::System.Data.DataColumn("QTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQTY);
+                this.columnDECPRICE = new global::System.Data.DataColumn("DECPRICE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECPRICE);
+                this.columnAPPRAMT = new global::System.Data.DataColumn("APPRAMT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAPPRAMT);
+                this.columnCURR = new global::System.Data.DataColumn("CURR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCURR);
+                this.columnCOUNTRYCODE = new global::System.Data.DataColumn("COUNTRYCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNTRYCODE);
+                this.columnDUTYMODE = new global::System.Data.DataColumn("DUTYMODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDUTYMODE);
+                this.columnFACTOR1 = new global::System.Data.DataColumn("FACTOR1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFACTOR1);
+                this.columnMODIFYMARK = new global::System.Data.DataColumn("MODIFYMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODIFYMARK);
+                this.columnDUTYRATE = new global::System.Data.DataColumn("DUTYRATE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDUTYRATE);
+                this.columnNOTE = new global::System.Data.DataColumn("NOTE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCOPEMSNO,
+                                this.columnGNO}, true));
+                this.columnCOPEMSNO.AllowDBNull = false;
+                this.columnGNO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_EMSEXGRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_EMSEXGRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class DN_EMSCMDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCOPEMSNO;
+            
+            private global::System.Data.DataColumn columnEXGGNO;
+            
+            private global::System.Data.DataColumn columnIMGGNO;
+            
+            private global::System.Data.DataColumn columnEXGVERSION;
+            
+            private global::System.Data.DataColumn columnDECCM;
+            
+            private global::System.Data.DataColumn columnDECDM;
+            
+            private global::System.Data.DataColumn columnMODIFYMARK;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnDECFACTOR;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_EMSCMDataTable() {
+                this.TableName = "DN_EMSCM";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_EMSCMDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_EMSCMDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COPEMSNOColumn {
+                get {
+                    return this.columnCOPEMSNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXGGNOColumn {
+                get {
+                    return this.columnEXGGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMGGNOColumn {
+                get {
+                    return this.columnIMGGNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXGVERSIONColumn {
+                get {
+                    return this.columnEXGVERSION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DECCMColumn {
+                get {
+                    return this.columnDECCM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DECDMColumn {
+                get {
+                    return this.columnDECDM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODIFYMARKColumn {
+                get {
+                    return this.columnMODIFYMARK;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTEColumn {
+                get {
+                    return this.columnNOTE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DECFACTORColumn {
+                get {
+                    return this.columnDECFACTOR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_EMSCMDataTable cln = ((DN_EMSCMDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_EMSCMDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCOPEMSNO = base.Columns["COPEMSNO"];
+                this.columnEXGGNO = base.Columns["EXGGNO"];
+                this.columnIMGGNO = base.Columns["IMGGNO"];
+                this.columnEXGVERSION = base.Columns["EXGVERSION"];
+                this.columnDECCM = base.Columns["DECCM"];
+                this.columnDECDM = base.Columns["DECDM"];
+                this.columnMODIFYMARK = base.Columns["MODIFYMARK"];
+                this.columnNOTE = base.Columns["NOTE"];
+                this.columnDECFACTOR = base.Columns["DECFACTOR"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCOPEMSNO = new global::System.Data.DataColumn("COPEMSNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOPEMSNO);
+                this.columnEXGGNO = new global::System.Data.DataColumn("EXGGNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXGGNO);
+                this.columnIMGGNO = new global::System.Data.DataColumn("IMGGNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIMGGNO);
+                this.columnEXGVERSION = new global::System.Data.DataColumn("EXGVERSION", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXGVERSION);
+                this.columnDECCM = new global::System.Data.DataColumn("DECCM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECCM);
+                this.columnDECDM = new global::System.Data.DataColumn("DECDM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECDM);
+                this.columnMODIFYMARK = new global::System.Data.DataColumn("MODIFYMARK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODIFYMARK);
+                this.columnNOTE = new global::System.Data.DataColumn("NOTE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE);
+                this.columnDECFACTOR = new global::System.Data.DataColumn("DECFACTOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDECFACTOR);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCOPEMSNO,
+                                this.columnEXGGNO,
+                                this.columnIMGGNO,
+                                this.columnEXGVERSION}, true));
+                this.columnCOPEMSNO.AllowDBNull = false;
+                this.columnEXGGNO.AllowDBNull = false;
+                this.columnIMGGNO.AllowDBNull = false;
+                this.columnEXGVERSION.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_EMSCMRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_EMSCMRow);
             }
         }
     }

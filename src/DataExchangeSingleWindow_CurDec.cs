@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using System.Globalization;
-using NewSTSoft.ControlEx;
 
 namespace EntityData
 {
@@ -25,10 +24,6 @@ namespace EntityData
         /// <param name="dsResult"></param>
 		public void GetReceiveFile(DataSet dsResult)
 		{
-			string seqno = "";
-			string entryid = "";
-			string msg = "";
-			object noticedate = null;
 			String path;
             try
             {
@@ -42,6 +37,10 @@ namespace EntityData
                     {
                         String filename = f.Name;
                         DateTime LastModifyDate = f.LastWriteTime;
+                        string seqno = "";
+                        string entryid = "";
+                        string msg = "";
+                        object noticedate = null;
                         try
                         {
                             // Each file gets its own DataSet, so tables from one file never mix
@@ -1119,7 +1118,7 @@ namespace EntityData
             dr["SeqNo"] = seqno;
             dr["EntryId"] = entryid;
             dr["FileType"] = filetype;
-            dr["noticedate"] = noticedate;
+            dr["noticedate"] = noticedate ?? DBNull.Value;
             dr["Mess"] = msg;
             dsResult.Tables["RESULTLIST"].Rows.Add(dr);
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Data.OracleClient;
 using System.Data.Common;
-using DBAccess;
 
 namespace EntityData
 {
@@ -32,8 +31,7 @@ namespace EntityData
                                       TaxCode           VARCHAR2(30),            -- 税费单海关编号
                                       Mess           VARCHAR2(255),            -- 备注
                                       DownDate     DATE       -- 下载日期
-                                    )
-                                )';
+                                    )';
                          execute immediate p_sql;
 
                          p_sql := 'alter table DN_TAX_NEW_LOG add constraint PK_DN_TAX_NEW_LOG primary KEY(ID) ';
@@ -43,7 +41,7 @@ namespace EntityData
 			// Returns true when the block ran and false on any exception, whatever its cause.
 			try
 			{
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			}
 			catch
 			{
@@ -220,6 +218,36 @@ namespace EntityData
                          execute immediate p_sql;
                        end if; 
 
+                       select count(*) into p_cnt from user_tab_cols where table_name='DN_DECHEAD' and column_name='OTHERPACKTYPE';
+                       if p_cnt=0 then
+                         p_sql := 'ALTER TABLE DN_DECHEAD ADD OTHERPACKTYPE VARCHAR2(100) ';
+                         execute immediate p_sql;
+                       end if;
+
+                       select count(*) into p_cnt from user_tab_cols where table_name='DN_DECHEAD' and column_name='OTHERPACKTYPENAME';
+                       if p_cnt=0 then
+                         p_sql := 'ALTER TABLE DN_DECHEAD ADD OTHERPACKTYPENAME VARCHAR2(255) ';
+                         execute immediate p_sql;
+                       end if;
+
+                       select count(*) into p_cnt from user_tab_cols where table_name='DN_DECLIST' and column_name='ORIGPLACECODE';
+                       if p_cnt=0 then
+                         p_sql := 'ALTER TABLE DN_DECLIST ADD ORIGPLACECODE VARCHAR2(20) ';
+                         execute immediate p_sql;
+                       end if;
+
+                       select count(*) into p_cnt from user_tab_cols where table_name='DN_DECLIST' and column_name='DISTRICTCODE';
+                       if p_cnt=0 then
+                         p_sql := 'ALTER TABLE DN_DECLIST ADD DISTRICTCODE VARCHAR2(20) ';
+                         execute immediate p_sql;
+                       end if;
+
+                       select count(*) into p_cnt from user_tab_cols where table_name='DN_DECLIST' and column_name='CIQDESTCODE';
+                       if p_cnt=0 then
+                         p_sql := 'ALTER TABLE DN_DECLIST ADD CIQDESTCODE VARCHAR2(20) ';
+                         execute immediate p_sql;
+                       end if;
+
                        p_sql := 'alter table DN_DECTRNCONTAINER drop primary key';
                        execute immediate p_sql;
 
@@ -232,7 +260,7 @@ namespace EntityData
 			// stopped it.
 			try
 			{
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			}
 			catch
 			{
@@ -255,7 +283,7 @@ namespace EntityData
 			string sql = "select sysdate from dual";
 			try
 			{
-				return Convert.ToDateTime(base.ExecuteScalar(sql));
+				return Convert.ToDateTime(DataBaseOra.ExecuteScalar(sql));
 			}
 			catch(DbException err)
 			{
@@ -297,7 +325,7 @@ namespace EntityData
 		{
 			// The deletes and the inserts share one transaction, so a failure leaves the previous
 			// version of the record book in place.
-			base.TransactionBegin();
+			DataBaseOra.TransactionBegin();
 			try
 			{
 				// All existing rows for COP_TR_NO are removed first. The rows from the data set
@@ -309,27 +337,27 @@ namespace EntityData
 				// Such tables are skipped, so their old rows stay deleted.
 				if (ds.DN_EmsTrHead.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EmsTrHead.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EmsTrHead.GetChanges());
 				}
 			
 				if (ds.DN_EmsTrExg.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EmsTrExg.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EmsTrExg.GetChanges());
 				}
 			
 				if (ds.DN_EmsTrImg.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EmsTrImg.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EmsTrImg.GetChanges());
 				}
 
 		
-				base.TransactionCommit();
+				DataBaseOra.TransactionCommit();
 			}
 			catch(Exception err)
 			{
 				// Rolls back both the deletes and any partial writes, then rethrows the error to
 				// the caller.
-				base.TransactionRollBack();
+				DataBaseOra.TransactionRollBack();
 				throw err;
 			}
 		}
@@ -346,13 +374,13 @@ namespace EntityData
 			// is called only inside UpdateTr's transaction.
 			string sql = string.Empty;
 			sql = "Delete DN_EmsTrHead   Where CopEmsNo = '"+SqlLiteral(COP_TR_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_EmsTrExg   Where CopEmsNo = '"+SqlLiteral(COP_TR_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_EmsTrImg   Where CopEmsNo = '"+SqlLiteral(COP_TR_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 		}
 		#endregion
 
@@ -373,7 +401,7 @@ namespace EntityData
 				// The next ID is max(id)+1. On an empty table, max returns DBNull, which becomes
 				// 0, so the first ID is 1.
 				strSQL = "select max(id) from DN_EMSTR_LOG ";
-				object objid = base.ExecuteScalar(strSQL);
+				object objid = DataBaseOra.ExecuteScalar(strSQL);
 								
 				if(Convert.IsDBNull(objid) || objid == null)
 					objid = 0;
@@ -383,18 +411,18 @@ namespace EntityData
 				objid = Convert.ToInt32(objid) + 1;
 				// The transaction starts only after the ID has been read, so it covers just the
 				// insert.
-				base.TransactionBegin();
+				DataBaseOra.TransactionBegin();
 				strSQL="insert into DN_EMSTR_LOG(ID,CopEmsNo,EmsNo,downdate) values("
 					+objid.ToString()+",'"+SqlLiteral(COP_TR_NO)+"','"+SqlLiteral(TR_NO)+"',TO_DATE('"+dt.ToString("yyyy-MM-dd HH:mm:ss")+"','yyyy-MM-dd hh24:mi:ss'))";
 
-				base.ExecuteNonQuery (strSQL);
-				base.TransactionCommit();
+				DataBaseOra.ExecuteNonQuery (strSQL);
+				DataBaseOra.TransactionCommit();
 			}
 			catch
 			{	
 				// Errors are swallowed after the rollback. A failed log write is not reported to
 				// the caller.
-				base.TransactionRollBack(); 
+				DataBaseOra.TransactionRollBack(); 
 			}			
 		}
 		#endregion
@@ -410,7 +438,7 @@ namespace EntityData
 			// Returns the string "1" if any log row exists for this EMSNO, and "0" otherwise,
 			// regardless of date.
 			string sql = "select count(*) from DN_EMSTR_LOG where EMSNO = '"+SqlLiteral(EMS_NO)+"'";				
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			
 			if(intRow > 0)
 				return "1";
@@ -436,7 +464,7 @@ namespace EntityData
 			// Only the local copy of the parameter changes. The caller's value stays the same.
 			DownDate = Convert.ToDateTime (DownDate).AddDays(1);
 			sql = sql + " And downdate < TO_DATE('"+Convert.ToDateTime (DownDate).ToString("yyyy-MM-dd")+"','YYYY-MM-DD')";
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			if(intRow > 0)
 				return "1";
 			else
@@ -481,7 +509,7 @@ namespace EntityData
 				sql = sql + " And EMSNO = '"+SqlLiteral(CON_BILL_NO.ToString ())+"'";
 			}			
 			
-			base.FillDataTable(sql,table);			
+			DataBaseOra.FillDataTable(sql,table);			
 			return table;
 		
 		}
@@ -499,7 +527,7 @@ namespace EntityData
 		public void UpdateEms(DataSetEms ds,string COP_EMS_NO)
 		{
 			// Same replace-in-one-transaction pattern as UpdateTr, also covering DN_EMSCM.
-			base.TransactionBegin();			
+			DataBaseOra.TransactionBegin();			
 
 			try
 			{
@@ -509,29 +537,29 @@ namespace EntityData
 
 				if (ds.DN_EMSHEAD.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EMSHEAD.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EMSHEAD.GetChanges());
 				}
 			
 				if (ds.DN_EMSEXG.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EMSEXG.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EMSEXG.GetChanges());
 				}
 
 				if (ds.DN_EMSIMG.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EMSIMG.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EMSIMG.GetChanges());
 				}
 
 				if (ds.DN_EMSCM.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_EMSCM.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_EMSCM.GetChanges());
 				}
 				
-				base.TransactionCommit();
+				DataBaseOra.TransactionCommit();
 			}
 			catch(Exception err)
 			{
-				base.TransactionRollBack();
+				DataBaseOra.TransactionRollBack();
 				throw err;
 			}
 		}
@@ -548,16 +576,16 @@ namespace EntityData
 			// It is called only inside UpdateEms's transaction.
 			string sql = string.Empty;
 			sql = "Delete DN_EMSHEAD   Where CopEmsNo = '"+SqlLiteral(COP_EMS_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_EMSEXG   Where CopEmsNo = '"+SqlLiteral(COP_EMS_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_EMSIMG   Where CopEmsNo = '"+SqlLiteral(COP_EMS_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_EMSCM   Where CopEmsNo = '"+SqlLiteral(COP_EMS_NO)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 		}
 		#endregion
 
@@ -571,7 +599,7 @@ namespace EntityData
 		{
 			// Returns "1" if DN_EMS_LOG has any row for EMSNO, and "0" otherwise.
 			string sql = "select count(*) from DN_EMS_LOG where EMSNO = '"+SqlLiteral(EMS_NO)+"'";				
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			
 			if(intRow > 0)
 				return "1";
@@ -594,7 +622,7 @@ namespace EntityData
 			sql = sql + " And downdate >= TO_DATE('"+Convert.ToDateTime (DownDate).ToString("yyyy-MM-dd")+"','YYYY-MM-DD')";
 			DownDate = Convert.ToDateTime (DownDate).AddDays(1);
 			sql = sql + " And downdate < TO_DATE('"+Convert.ToDateTime (DownDate).ToString("yyyy-MM-dd")+"','YYYY-MM-DD')";
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			if(intRow > 0)
 				return "1";
 			else
@@ -633,7 +661,7 @@ namespace EntityData
 				sql = sql + " And EMSNO = '"+SqlLiteral(CON_BILL_NO.ToString ())+"'";
 			}			
 			
-			base.FillDataTable(sql,table);			
+			DataBaseOra.FillDataTable(sql,table);			
 			return table;
 		
 		}
@@ -654,7 +682,7 @@ namespace EntityData
 			{
 				// ID is max(id)+1. An empty table gives 1.
 				strSQL = "select max(id) from DN_EMS_LOG ";
-				object objid = base.ExecuteScalar(strSQL);
+				object objid = DataBaseOra.ExecuteScalar(strSQL);
 								
 				if(Convert.IsDBNull(objid) || objid == null)
 					objid = 0;
@@ -662,17 +690,17 @@ namespace EntityData
 
 
 				objid = Convert.ToInt32(objid) + 1;
-				base.TransactionBegin();
+				DataBaseOra.TransactionBegin();
 				strSQL="insert into DN_EMS_LOG(ID,CopEmsNo,EmsNo,downdate) values("
 					+objid.ToString()+",'"+SqlLiteral(COP_EMS_NO)+"','"+SqlLiteral(EMS_NO)+"',TO_DATE('"+dt.ToString("yyyy-MM-dd HH:mm:ss")+"','yyyy-MM-dd hh24:mi:ss'))";
 
-				base.ExecuteNonQuery (strSQL);
-				base.TransactionCommit();
+				DataBaseOra.ExecuteNonQuery (strSQL);
+				DataBaseOra.TransactionCommit();
 			}
 			catch
 			{	
 				// The failure is rolled back and not rethrown.
-				base.TransactionRollBack(); 
+				DataBaseOra.TransactionRollBack(); 
 			}			
 		}
 		#endregion
@@ -690,7 +718,7 @@ namespace EntityData
 			// The entry ID comes from the first head row only. With no head rows, or a DBNull
 			// value, it is "".
 			object entryId = "";
-			base.TransactionBegin();
+			DataBaseOra.TransactionBegin();
 
 			try
 			{
@@ -710,57 +738,57 @@ namespace EntityData
 				// deletes.
 				if (ds.DN_DECHEAD.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECHEAD.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECHEAD.GetChanges());
 				}
 			
 				if (ds.DN_DECLIST.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECLIST.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECLIST.GetChanges());
 				}
 			
 				if (ds.DN_DECLICENSEDOCU.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECLICENSEDOCU.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECLICENSEDOCU.GetChanges());
 				}
 			
 				if (ds.DN_DECCONTAINER.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECCONTAINER.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECCONTAINER.GetChanges());
 				}
 
 
 				if (ds.DN_DECTRNHEAD.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECTRNHEAD.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECTRNHEAD.GetChanges());
 				}
 			
 				if (ds.DN_DECTRNLIST.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECTRNLIST.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECTRNLIST.GetChanges());
 				}
 			
 				if (ds.DN_DECTRNCONTAINER.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECTRNCONTAINER.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECTRNCONTAINER.GetChanges());
 				}
 
 				if (ds.DN_DECTRNCONTAGOODS.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECTRNCONTAGOODS.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECTRNCONTAGOODS.GetChanges());
 				}
 				
 				if (ds.DN_DECDOC.GetChanges() != null)
 				{
-					base.UpdateDataTable(ds.DN_DECDOC.GetChanges());
+					DataBaseOra.UpdateDataTable(ds.DN_DECDOC.GetChanges());
 				}											
 				
-				base.TransactionCommit();
+				DataBaseOra.TransactionCommit();
 			}
 			catch(Exception err)
 			{
 				// Any failure undoes the deletes as well as any partial writes, then the error is
 				// rethrown.
-				base.TransactionRollBack();
+				DataBaseOra.TransactionRollBack();
 				throw err;
 			}
 		}
@@ -776,66 +804,66 @@ namespace EntityData
 		{
 			string sql = string.Empty;
 			sql = "Delete DN_DECHEAD   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECLIST   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECLICENSEDOCU   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECCONTAINER   Where SeqNo  = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 						
 			sql = "Delete DN_DECTRNHEAD   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECTRNLIST   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECTRNCONTAINER   Where SeqNo = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 
 			sql = "Delete DN_DECTRNCONTAGOODS   Where SeqNo  = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 			
 			sql = "Delete DN_DECDOC   Where SeqNo  = '"+SqlLiteral(seqNo)+ "'";
-			base.ExecuteNonQuery(sql);
+			DataBaseOra.ExecuteNonQuery(sql);
 
 			// ExecuteScalar returns only the first SeqNo found for this ENTRYID. If several rows
 			// share the entry ID, only that one declaration is cleared.
 			sql = "select SeqNo from DN_DECHEAD where ENTRYID = '"+SqlLiteral(entryid)+"'";
-			object objSeqNo = base.ExecuteScalar(sql);
+			object objSeqNo = DataBaseOra.ExecuteScalar(sql);
 			
 			// Nothing more is deleted when no row is found or the SeqNo is empty.
 			if(!Convert.IsDBNull(objSeqNo) && objSeqNo != null && objSeqNo.ToString () != string.Empty )
 			{
 				sql = "Delete DN_DECHEAD   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECLIST   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECLICENSEDOCU   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECCONTAINER   Where SeqNo  = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 						
 				sql = "Delete DN_DECTRNHEAD   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECTRNLIST   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECTRNCONTAINER   Where SeqNo = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 
 				sql = "Delete DN_DECTRNCONTAGOODS   Where SeqNo  = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			
 				sql = "Delete DN_DECDOC   Where SeqNo  = '"+SqlLiteral(objSeqNo.ToString ())+ "'";
-				base.ExecuteNonQuery(sql);
+				DataBaseOra.ExecuteNonQuery(sql);
 			}
 		}
 		#endregion
@@ -853,7 +881,7 @@ namespace EntityData
 			// Looks up SEQNO first. ENTRYID is tried only when nothing matched and entryid is not
 			// the empty string.
 			string sql = "select count(*) from DN_DEC_LOG where SEQNO = '"+SqlLiteral(seqno)+"'";				
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			
 			if(intRow > 0)
 				return "1";
@@ -862,7 +890,7 @@ namespace EntityData
 				if(entryid != string.Empty)
 				{
 					sql = "select count(*) from DN_DEC_LOG where ENTRYID = '"+SqlLiteral(entryid)+"'";				
-					intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+					intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 					if(intRow > 0)
 						return "1";
 					else
@@ -891,7 +919,7 @@ namespace EntityData
 			DownDate = Convert.ToDateTime (DownDate).AddDays(1);
 			strdate = strdate + " And downdate < TO_DATE('"+Convert.ToDateTime (DownDate).ToString("yyyy-MM-dd")+"','YYYY-MM-DD')";
 			sql = sql +strdate;
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			
 			if(intRow > 0)
 				return "1";
@@ -901,7 +929,7 @@ namespace EntityData
 				{
 					sql = "select count(*) from DN_DEC_LOG where ENTRYID = '"+SqlLiteral(entryid)+"'";
 					sql=sql+strdate;
-					intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+					intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 					if(intRow > 0)
 						return "1";
 					else
@@ -945,7 +973,7 @@ namespace EntityData
 				sql = sql + " And EntryId = '"+SqlLiteral(CON_BILL_NO.ToString ())+"'";
 			}			
 			
-			base.FillDataTable(sql,table);			
+			DataBaseOra.FillDataTable(sql,table);			
 			return table;
 		
 		}
@@ -966,7 +994,7 @@ namespace EntityData
 			{
 				// ID is max(id)+1. An empty table gives 1.
 				strSQL = "select max(id) from DN_DEC_LOG ";
-				object objid = base.ExecuteScalar(strSQL);
+				object objid = DataBaseOra.ExecuteScalar(strSQL);
 								
 				if(Convert.IsDBNull(objid) || objid == null)
 					objid = 0;
@@ -974,22 +1002,22 @@ namespace EntityData
 
 
 				objid = Convert.ToInt32(objid) + 1;
-				base.TransactionBegin();
+				DataBaseOra.TransactionBegin();
 				// Earlier log rows for the same SEQNO are deleted inside the transaction, leaving
 				// one row per SEQNO with the latest download time.
 				strSQL = "delete DN_DEC_LOG where SEQNO = '"+SqlLiteral(SEQNO)+"'";
-				base.ExecuteNonQuery(strSQL);
+				DataBaseOra.ExecuteNonQuery(strSQL);
 
 				strSQL="insert into DN_DEC_LOG(ID,SEQNO,EntryId,downdate) values("
 					+objid.ToString()+",'"+SqlLiteral(SEQNO)+"','"+SqlLiteral(EntryId)+"',TO_DATE('"+dt.ToString("yyyy-MM-dd HH:mm:ss")+"','yyyy-MM-dd hh24:mi:ss'))";
 
-				base.ExecuteNonQuery (strSQL);
-				base.TransactionCommit();
+				DataBaseOra.ExecuteNonQuery (strSQL);
+				DataBaseOra.TransactionCommit();
 			}
 			catch(Exception)
 			{	
 				// Rolls back the delete and the insert together. The error is not rethrown.
-				base.TransactionRollBack(); 
+				DataBaseOra.TransactionRollBack(); 
 			}			
 		}
 		#endregion
@@ -1003,7 +1031,7 @@ namespace EntityData
 		{
 			// Returns "1" if DN_FPT_APP_LOG has any row for SeqNO, and "0" otherwise.
 			string sql = "select count(*) from DN_FPT_APP_LOG where SeqNO = '"+SqlLiteral(SeqNO)+"'";				
-			int intRow =Convert.ToInt32(base.ExecuteScalar(sql));
+			int intRow =Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
 			
 			if(intRow > 0)
 				return "1";

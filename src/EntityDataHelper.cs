@@ -45,17 +45,17 @@ namespace EntityData
             ret = CreateTableFPT_CON_BILL();//创建FPT对账单据业务接口表
             ret = CreateTableFPT_BACK_BILL();//创建FPT回执单业务接口
 
-            // Keep the order. AlterTableDec comes after CreateTableDec, and
+            // Keep the order. AlterTableDec comes after CreateTableDec and CreateTableDN_SPACC, and
             // CreateTableDN_SPACC_NEW comes after CreateTableDN_SPACC. The later step in each pair
             // changes what the earlier one made.
             ret = CreateTableEmsDcr();
-            // Runs after the declaration tables exist. On a fresh database they were created just
-            // above, in the same pass.
-            ret = AlterTableDec();
             ret = CreateTableMACHINAPP();//卡夹申请单
             ret = CreateTableMACHINBILL();//卡夹回执单
             // CreateTableDN_SPACC_NEW below depends on this step having run first.
             ret = CreateTableDN_SPACC();
+            // Runs after the declaration, record book and account tables exist. On a fresh database
+            // they were created just above, in the same pass.
+            ret = AlterTableDec();
             ret = CreateTableNptsEml();//创建不作价设备电子表头
             // Its comment says it changes the precision of a column in the SPACC table. Moving it
             // before CreateTableDN_SPACC would leave it with no table to change on a fresh
@@ -627,6 +627,23 @@ namespace EntityData
                          execute immediate p_sql;
                        end if;
 
+
+                       select count(*) into p_cnt from user_tables where table_name ='DN_DECDOC';
+                       if p_cnt=0 then
+                         p_sql := 'create table DN_DECDOC
+                                    (
+                                      SeqNo                  VARCHAR2(18) not null,        -- 统一编号
+                                      gno                    INTEGER not null,             -- 序号
+                                      attTypeCode            VARCHAR2(8),                  -- 随附单证类别
+                                      attTypeCodeName        VARCHAR2(50),                 -- 随附单证类别名称
+                                      entOrigFileName        VARCHAR2(255),                -- 随附单证编号
+                                      attEdocNo              VARCHAR2(64)                  -- 随附单证文件编号
+                                    )';
+                         execute immediate p_sql;
+
+                         p_sql := 'alter table DN_DECDOC add constraint PK_DN_DECDOC primary KEY(SeqNo,gno) ';
+                         execute immediate p_sql;
+                       end if;
 
                        select count(*) into p_cnt from user_tables where table_name ='DN_DEC_LOG';
                        if p_cnt=0 then

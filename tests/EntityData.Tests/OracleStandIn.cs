@@ -37,6 +37,15 @@ namespace EntityData.Tests
             Run("drop view if exists DN_MACHINAPPHEAD");
         }
 
+        /// <summary>Connects to a database holding the whole schema, with the given tables emptied.</summary>
+        internal static void ConnectSchema(params string[] emptied)
+        {
+            Connect();
+            Assert.True(new EntityDataHelper().CreateTableStructure());
+            foreach (string table in emptied)
+                Run("delete from " + table);
+        }
+
         internal static DataTable Query(string sql, params object[] values)
         {
             DataTable t = new DataTable();

@@ -7,6 +7,300 @@ namespace EntityData {
         ///表示带类型的 DataTable。
         ///</summary>
         public partial class QueryListSingleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnseqNo;
+            
+            private global::System.Data.DataColumn columnemsNo;
+            
+            private global::System.Data.DataColumn columntradeCode;
+            
+            private global::System.Data.DataColumn columntradeSccd;
+            
+            private global::System.Data.DataColumn columntradeName;
+            
+            private global::System.Data.DataColumn columnchgoffTmsCnt;
+            
+            private global::System.Data.DataColumn columnownerCode;
+            
+            private global::System.Data.DataColumn columnownerSccd;
+            
+            private global::System.Data.DataColumn columnownerName;
+            
+            private global::System.Data.DataColumn columnchgoffBeginTime;
+            
+            private global::System.Data.DataColumn columnchgoffDueTime;
+            
+            private global::System.Data.DataColumn columnstatus;
+            
+            private global::System.Data.DataColumn columnchgoffTypecd;
+            
+            private global::System.Data.DataColumn columnstatusName;
+            
+            private global::System.Data.DataColumn columnchgoffTypecdName;
+            
+            private global::System.Data.DataColumn columndefaultStatus;
+            
+            private global::System.Data.DataColumn columnchgoffDclTime;
+            
+            private global::System.Data.DataColumn columnDownType;
+            
+            private global::System.Data.DataColumn columnselected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QueryListSingleDataTable() {
+                this.TableName = "QueryListSingle";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryListSingleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected QueryListSingleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn seqNoColumn {
+                get {
+                    return this.columnseqNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn emsNoColumn {
+                get {
+                    return this.columnemsNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tradeCodeColumn {
+                get {
+                    return this.columntradeCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tradeSccdColumn {
+                get {
+                    return this.columntradeSccd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn tradeNameColumn {
+                get {
+                    return this.columntradeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffTmsCntColumn {
+                get {
+                    return this.columnchgoffTmsCnt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ownerCodeColumn {
+                get {
+                    return this.columnownerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ownerSccdColumn {
+                get {
+                    return this.columnownerSccd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ownerNameColumn {
+                get {
+                    return this.columnownerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffBeginTimeColumn {
+                get {
+                    return this.columnchgoffBeginTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffDueTimeColumn {
+                get {
+                    return this.columnchgoffDueTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn statusColumn {
+                get {
+                    return this.columnstatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffTypecdColumn {
+                get {
+                    return this.columnchgoffTypecd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn statusNameColumn {
+                get {
+                    return this.columnstatusName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffTypecdNameColumn {
+                get {
+                    return this.columnchgoffTypecdName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn defaultStatusColumn {
+                get {
+                    return this.columndefaultStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn chgoffDclTimeColumn {
+                get {
+                    return this.columnchgoffDclTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DownTypeColumn {
+                get {
+                    return this.columnDownType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn selectedColumn {
+                get {
+                    return this.columnselected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                QueryListSingleDataTable cln = ((QueryListSingleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new QueryListSingleDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnseqNo = base.Columns["seqNo"];
+                this.columnemsNo = base.Columns["emsNo"];
+                this.columntradeCode = base.Columns["tradeCode"];
+                this.columntradeSccd = base.Columns["tradeSccd"];
+                this.columntradeName = base.Columns["tradeName"];
+                this.columnchgoffTmsCnt = base.Columns["chgoffTmsCnt"];
+                this.columnownerCode = base.Columns["ownerCode"];
+                this.columnownerSccd = base.Columns["ownerSccd"];
+                this.columnownerName = base.Columns["ownerName"];
+                this.columnchgoffBeginTime = base.Columns["chgoffBeginTime"];
+                this.columnchgoffDueTime = base.Columns["chgoffDueTime"];
+                this.columnstatus = base.Columns["status"];
+                this.columnchgoffTypecd = base.Columns["chgoffTypecd"];
+                this.columnstatusName = base.Columns["statusName"];
+                this.columnchgoffTypecdName = base.Columns["chgoffTypecdName"];
+                this.columndefaultStatus = base.Columns["defaultStatus"];
+                this.columnchgoffDclTime = base.Columns["chgoffDclTime"];
+                this.columnDownType = base.Columns["DownType"];
+                this.columnselected = base.Columns["selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnseqNo = new global::System.Data.DataColumn("seqNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnseqNo);
+                this.columnemsNo = new global::System.Data.DataColumn("emsNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnemsNo);
+                this.columntradeCode = new global::System.Data.DataColumn("tradeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntradeCode);
+                this.columntradeSccd = new global::System.Data.DataColumn("tradeSccd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntradeSccd);
+                this.columntradeName = new global::System.Data.DataColumn("tradeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntradeName);
+                this.columnchgoffTmsCnt = new global::System.Data.DataColumn("chgoffTmsCnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffTmsCnt);
+                this.columnownerCode = new global::System.Data.DataColumn("ownerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerCode);
+                this.columnownerSccd = new global::System.Data.DataColumn("ownerSccd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerSccd);
+                this.columnownerName = new global::System.Data.DataColumn("ownerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnownerName);
+                this.columnchgoffBeginTime = new global::System.Data.DataColumn("chgoffBeginTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffBeginTime);
+                this.columnchgoffDueTime = new global::System.Data.DataColumn("chgoffDueTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffDueTime);
+                this.columnstatus = new global::System.Data.DataColumn("status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatus);
+                this.columnchgoffTypecd = new global::System.Data.DataColumn("chgoffTypecd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffTypecd);
+                this.columnstatusName = new global::System.Data.DataColumn("statusName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstatusName);
+                this.columnchgoffTypecdName = new global::System.Data.DataColumn("chgoffTypecdName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffTypecdName);
+                this.columndefaultStatus = new global::System.Data.DataColumn("defaultStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndefaultStatus);
+                this.columnchgoffDclTime = new global::System.Data.DataColumn("chgoffDclTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnchgoffDclTime);
+                this.columnDownType = new global::System.Data.DataColumn("DownType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDownType);
+                this.columnselected = new global::System.Data.DataColumn("selected", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnselected);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QueryListSingleRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(QueryListSingleRow);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();

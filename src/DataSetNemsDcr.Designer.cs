@@ -2,8 +2,568 @@ namespace EntityData {
     
     
     public partial class DataSetNemsDcr : global::System.Data.DataSet {
+        
+        private DN_NEMSDCRHEADTYPEDataTable tableDN_NEMSDCRHEADTYPE;
+        
+        private DN_NEMSDCRIMGTYPEDataTable tableDN_NEMSDCRIMGTYPE;
+        
+        private DN_NEMSDCRBILLTYPEDataTable tableDN_NEMSDCRBILLTYPE;
+        
+        private QueryListDataTable tableQueryList;
+        
+        private QueryListSingleDataTable tableQueryListSingle;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetNemsDcr() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_NEMSDCRHEADTYPEDataTable DN_NEMSDCRHEADTYPE {
+            get {
+                return this.tableDN_NEMSDCRHEADTYPE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_NEMSDCRIMGTYPEDataTable DN_NEMSDCRIMGTYPE {
+            get {
+                return this.tableDN_NEMSDCRIMGTYPE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_NEMSDCRBILLTYPEDataTable DN_NEMSDCRBILLTYPE {
+            get {
+                return this.tableDN_NEMSDCRBILLTYPE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public QueryListDataTable QueryList {
+            get {
+                return this.tableQueryList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public QueryListSingleDataTable QueryListSingle {
+            get {
+                return this.tableQueryListSingle;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableDN_NEMSDCRHEADTYPE = ((DN_NEMSDCRHEADTYPEDataTable)(base.Tables["DN_NEMSDCRHEADTYPE"]));
+            if ((this.tableDN_NEMSDCRHEADTYPE != null)) {
+                this.tableDN_NEMSDCRHEADTYPE.InitVars();
+            }
+            this.tableDN_NEMSDCRIMGTYPE = ((DN_NEMSDCRIMGTYPEDataTable)(base.Tables["DN_NEMSDCRIMGTYPE"]));
+            if ((this.tableDN_NEMSDCRIMGTYPE != null)) {
+                this.tableDN_NEMSDCRIMGTYPE.InitVars();
+            }
+            this.tableDN_NEMSDCRBILLTYPE = ((DN_NEMSDCRBILLTYPEDataTable)(base.Tables["DN_NEMSDCRBILLTYPE"]));
+            if ((this.tableDN_NEMSDCRBILLTYPE != null)) {
+                this.tableDN_NEMSDCRBILLTYPE.InitVars();
+            }
+            this.tableQueryList = ((QueryListDataTable)(base.Tables["QueryList"]));
+            if ((this.tableQueryList != null)) {
+                this.tableQueryList.InitVars();
+            }
+            this.tableQueryListSingle = ((QueryListSingleDataTable)(base.Tables["QueryListSingle"]));
+            if ((this.tableQueryListSingle != null)) {
+                this.tableQueryListSingle.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetNemsDcr";
+            this.tableDN_NEMSDCRHEADTYPE = new DN_NEMSDCRHEADTYPEDataTable();
+            base.Tables.Add(this.tableDN_NEMSDCRHEADTYPE);
+            this.tableDN_NEMSDCRIMGTYPE = new DN_NEMSDCRIMGTYPEDataTable();
+            base.Tables.Add(this.tableDN_NEMSDCRIMGTYPE);
+            this.tableDN_NEMSDCRBILLTYPE = new DN_NEMSDCRBILLTYPEDataTable();
+            base.Tables.Add(this.tableDN_NEMSDCRBILLTYPE);
+            this.tableQueryList = new QueryListDataTable();
+            base.Tables.Add(this.tableQueryList);
+            this.tableQueryListSingle = new QueryListSingleDataTable();
+            base.Tables.Add(this.tableQueryListSingle);
+        }
 
         public partial class DN_NEMSDCRIMGTYPEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnSEQ_NO;
+            
+            private global::System.Data.DataColumn columnG_NO;
+            
+            private global::System.Data.DataColumn columnMTPCK_ENDPRD_TYPECD;
+            
+            private global::System.Data.DataColumn columnEMS_GDS_SEQNO;
+            
+            private global::System.Data.DataColumn columnCOP_G_NO;
+            
+            private global::System.Data.DataColumn columnGDECD;
+            
+            private global::System.Data.DataColumn columnGDS_NM;
+            
+            private global::System.Data.DataColumn columnUNIT;
+            
+            private global::System.Data.DataColumn columnACTL_REMAIN_QTY;
+            
+            private global::System.Data.DataColumn columnACTL_REMAIN_TOTAL_AMT;
+            
+            private global::System.Data.DataColumn columnFIRST_QTY;
+            
+            private global::System.Data.DataColumn columnIMP_OR_EXP_TOTAL_QTY;
+            
+            private global::System.Data.DataColumn columnCSM_TOTAL_QTY;
+            
+            private global::System.Data.DataColumn columnCSM_TOTAL_AMT;
+            
+            private global::System.Data.DataColumn columnSHD_REMAIN_QTY;
+            
+            private global::System.Data.DataColumn columnSHD_REMAIN_TOTAL_AMT;
+            
+            private global::System.Data.DataColumn columnDSML_QTY;
+            
+            private global::System.Data.DataColumn columnDSML_AMT;
+            
+            private global::System.Data.DataColumn columnTCYCLE_BAL_QTY;
+            
+            private global::System.Data.DataColumn columnSDIN_QTY;
+            
+            private global::System.Data.DataColumn columnSDIN_TOTAL_AMT;
+            
+            private global::System.Data.DataColumn columnENDPRD_RETN_EXCH_EXP_QTY;
+            
+            private global::System.Data.DataColumn columnENDPRD_RETN_EXCH_IMP_QTY;
+            
+            private global::System.Data.DataColumn columnLFMT_IMPR_QTY;
+            
+            private global::System.Data.DataColumn columnLFMT_IMPR_TOTAL_AMT;
+            
+            private global::System.Data.DataColumn columnDPRCS_CRDW_IMPEXP_QTY;
+            
+            private global::System.Data.DataColumn columnREEXP_QTY;
+            
+            private global::System.Data.DataColumn columnREMAIN_MTPCK_TRFOUT_QTY;
+            
+            private global::System.Data.DataColumn columnMTPCK_ENDPRD_DSTRY_QTY;
+            
+            private global::System.Data.DataColumn columnLFMT_DSTRY_QTY;
+            
+            private global::System.Data.DataColumn columnVRFRED_QTY;
+            
+            private global::System.Data.DataColumn columnVRFADD_QTY;
+            
+            private global::System.Data.DataColumn columnTGBL_LOSS_QTY;
+            
+            private global::System.Data.DataColumn columnINTGB_LOSS_QTY;
+            
+            private global::System.Data.DataColumn columnDCLCUS_INVT_AVG_UPRC_AMT;
+            
+            private global::System.Data.DataColumn columnDSML_RATE;
+            
+            private global::System.Data.DataColumn columnVCLR_PRID_INIT_QTY;
+            
+            private global::System.Data.DataColumn columnFST_SPARE_MARKCD;
+            
+            private global::System.Data.DataColumn columnSPARE_AMT;
+            
+            private global::System.Data.DataColumn columnSPARE_QTY;
+            
+            private global::System.Data.DataColumn columnADD_TIME;
+            
+            private global::System.Data.DataColumn columnDSML_FLAG;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnMODF_MARKCD;
+            
+            private DN_NEMSDCRIMGTYPERowChangeEventHandler dnNemsDcrImgTypeRowChangingHandler;
+            
+            private DN_NEMSDCRIMGTYPERowChangeEventHandler dnNemsDcrImgTypeRowChangedHandler;
+            
+            private DN_NEMSDCRIMGTYPERowChangeEventHandler dnNemsDcrImgTypeRowDeletingHandler;
+            
+            private DN_NEMSDCRIMGTYPERowChangeEventHandler dnNemsDcrImgTypeRowDeletedHandler;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_NEMSDCRIMGTYPEDataTable() {
+                this.TableName = "DN_NEMSDCRIMGTYPE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_NEMSDCRIMGTYPEDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_NEMSDCRIMGTYPEDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQ_NOColumn {
+                get {
+                    return this.columnSEQ_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn G_NOColumn {
+                get {
+                    return this.columnG_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPCK_ENDPRD_TYPECDColumn {
+                get {
+                    return this.columnMTPCK_ENDPRD_TYPECD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMS_GDS_SEQNOColumn {
+                get {
+                    return this.columnEMS_GDS_SEQNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COP_G_NOColumn {
+                get {
+                    return this.columnCOP_G_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDECDColumn {
+                get {
+                    return this.columnGDECD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDS_NMColumn {
+                get {
+                    return this.columnGDS_NM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UNITColumn {
+                get {
+                    return this.columnUNIT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACTL_REMAIN_QTYColumn {
+                get {
+                    return this.columnACTL_REMAIN_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACTL_REMAIN_TOTAL_AMTColumn {
+                get {
+                    return this.columnACTL_REMAIN_TOTAL_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FIRST_QTYColumn {
+                get {
+                    return this.columnFIRST_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMP_OR_EXP_TOTAL_QTYColumn {
+                get {
+                    return this.columnIMP_OR_EXP_TOTAL_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSM_TOTAL_QTYColumn {
+                get {
+                    return this.columnCSM_TOTAL_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSM_TOTAL_AMTColumn {
+                get {
+                    return this.columnCSM_TOTAL_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHD_REMAIN_QTYColumn {
+                get {
+                    return this.columnSHD_REMAIN_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHD_REMAIN_TOTAL_AMTColumn {
+                get {
+                    return this.columnSHD_REMAIN_TOTAL_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DSML_QTYColumn {
+                get {
+                    return this.columnDSML_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DSML_AMTColumn {
+                get {
+                    return this.columnDSML_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TCYCLE_BAL_QTYColumn {
+                get {
+                    return this.columnTCYCLE_BAL_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SDIN_QTYColumn {
+                get {
+                    return this.columnSDIN_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SDIN_TOTAL_AMTColumn {
+                get {
+                    return this.columnSDIN_TOTAL_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENDPRD_RETN_EXCH_EXP_QTYColumn {
+                get {
+                    return this.columnENDPRD_RETN_EXCH_EXP_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENDPRD_RETN_EXCH_IMP_QTYColumn {
+                get {
+                    return this.columnENDPRD_RETN_EXCH_IMP_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LFMT_IMPR_QTYColumn {
+                get {
+                    return this.columnLFMT_IMPR_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LFMT_IMPR_TOTAL_AMTColumn {
+                get {
+                    return this.columnLFMT_IMPR_TOTAL_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DPRCS_CRDW_IMPEXP_QTYColumn {
+                get {
+                    return this.columnDPRCS_CRDW_IMPEXP_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REEXP_QTYColumn {
+                get {
+                    return this.columnREEXP_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REMAIN_MTPCK_TRFOUT_QTYColumn {
+                get {
+                    return this.columnREMAIN_MTPCK_TRFOUT_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPCK_ENDPRD_DSTRY_QTYColumn {
+                get {
+                    return this.columnMTPCK_ENDPRD_DSTRY_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LFMT_DSTRY_QTYColumn {
+                get {
+                    return this.columnLFMT_DSTRY_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VRFRED_QTYColumn {
+                get {
+                    return this.columnVRFRED_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VRFADD_QTYColumn {
+                get {
+                    return this.columnVRFADD_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TGBL_LOSS_QTYColumn {
+                get {
+                    return this.columnTGBL_LOSS_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INTGB_LOSS_QTYColumn {
+                get {
+                    return this.columnINTGB_LOSS_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCLCUS_INVT_AVG_UPRC_AMTColumn {
+                get {
+                    return this.columnDCLCUS_INVT_AVG_UPRC_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DSML_RATEColumn {
+                get {
+                    return this.columnDSML_RATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VCLR_PRID_INIT_QTYColumn {
+                get {
+                    return this.columnVCLR_PRID_INIT_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FST_SPARE_MARKCDColumn {
+                get {
+                    return this.columnFST_SPARE_MARKCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPARE_AMTColumn {
+                get {
+                    return this.columnSPARE_AMT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPARE_QTYColumn {
+                get {
+                    return this.columnSPARE_QTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADD_TIMEColumn {
+                get {
+                    return this.columnADD_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DSML_FLAGColumn {
+                get {
+                    return this.columnDSML_FLAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTEColumn {
+                get {
+                    return this.columnNOTE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODF_MARKCDColumn {
+                get {
+                    return this.columnMODF_MARKCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_NEMSDCRIMGTYPEDataTable cln = ((DN_NEMSDCRIMGTYPEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_NEMSDCRIMGTYPEDataTable();
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
@@ -596,6 +1156,75 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new QueryListDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnChgoffBeginTime = base.Columns["ChgoffBeginTime"];
+                this.columnChgoffDclTime = base.Columns["ChgoffDclTime"];
+                this.columnChgoffDueTime = base.Columns["ChgoffDueTime"];
+                this.columnChgoffTmsCnt = base.Columns["ChgoffTmsCnt"];
+                this.columnChgoffTypecd = base.Columns["ChgoffTypecd"];
+                this.columnDefaultStatus = base.Columns["DefaultStatus"];
+                this.columnEmsNo = base.Columns["EmsNo"];
+                this.columnOwnerCode = base.Columns["OwnerCode"];
+                this.columnOwnerName = base.Columns["OwnerName"];
+                this.columnOwnerSccd = base.Columns["OwnerSccd"];
+                this.columnSeqNo = base.Columns["SeqNo"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnTradeCode = base.Columns["TradeCode"];
+                this.columnTradeName = base.Columns["TradeName"];
+                this.columnTradeSccd = base.Columns["TradeSccd"];
+                this.columnDownType = base.Columns["DownType"];
+                this.columnselected = base.Columns["selected"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnChgoffBeginTime = new global::System.Data.DataColumn("ChgoffBeginTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChgoffBeginTime);
+                this.columnChgoffDclTime = new global::System.Data.DataColumn("ChgoffDclTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChgoffDclTime);
+                this.columnChgoffDueTime = new global::System.Data.DataColumn("ChgoffDueTime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChgoffDueTime);
+                this.columnChgoffTmsCnt = new global::System.Data.DataColumn("ChgoffTmsCnt", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChgoffTmsCnt);
+                this.columnChgoffTypecd = new global::System.Data.DataColumn("ChgoffTypecd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChgoffTypecd);
+                this.columnDefaultStatus = new global::System.Data.DataColumn("DefaultStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDefaultStatus);
+                this.columnEmsNo = new global::System.Data.DataColumn("EmsNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmsNo);
+                this.columnOwnerCode = new global::System.Data.DataColumn("OwnerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerCode);
+                this.columnOwnerName = new global::System.Data.DataColumn("OwnerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerName);
+                this.columnOwnerSccd = new global::System.Data.DataColumn("OwnerSccd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOwnerSccd);
+                this.columnSeqNo = new global::System.Data.DataColumn("SeqNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeqNo);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnTradeCode = new global::System.Data.DataColumn("TradeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeCode);
+                this.columnTradeName = new global::System.Data.DataColumn("TradeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeName);
+                this.columnTradeSccd = new global::System.Data.DataColumn("TradeSccd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeSccd);
+                this.columnDownType = new global::System.Data.DataColumn("DownType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDownType);
+                this.columnselected = new global::System.Data.DataColumn("selected", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnselected);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QueryListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(QueryListRow);
             }
         }
     }

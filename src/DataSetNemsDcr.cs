@@ -565,9 +565,180 @@ namespace EntityData {
                 // on.
                 return new DN_NEMSDCRHEADTYPERow(builder);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_NEMSDCRHEADTYPERow);
+            }
         }
         
         public partial class DN_NEMSDCRBILLTYPEDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnSEQ_NO;
+            
+            private global::System.Data.DataColumn columnG_NO;
+            
+            private global::System.Data.DataColumn columnBOND_INVT_NO;
+            
+            private global::System.Data.DataColumn columnDCL_TYPECD;
+            
+            private global::System.Data.DataColumn columnIE_FLAG;
+            
+            private global::System.Data.DataColumn columnNOTE;
+            
+            private global::System.Data.DataColumn columnMODF_MARKCD;
+            
+            private global::System.Data.DataColumn columnADD_TIME;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_NEMSDCRBILLTYPEDataTable() {
+                this.TableName = "DN_NEMSDCRBILLTYPE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_NEMSDCRBILLTYPEDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_NEMSDCRBILLTYPEDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEQ_NOColumn {
+                get {
+                    return this.columnSEQ_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn G_NOColumn {
+                get {
+                    return this.columnG_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BOND_INVT_NOColumn {
+                get {
+                    return this.columnBOND_INVT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_TYPECDColumn {
+                get {
+                    return this.columnDCL_TYPECD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IE_FLAGColumn {
+                get {
+                    return this.columnIE_FLAG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOTEColumn {
+                get {
+                    return this.columnNOTE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODF_MARKCDColumn {
+                get {
+                    return this.columnMODF_MARKCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ADD_TIMEColumn {
+                get {
+                    return this.columnADD_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_NEMSDCRBILLTYPEDataTable cln = ((DN_NEMSDCRBILLTYPEDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_NEMSDCRBILLTYPEDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSEQ_NO = base.Columns["SEQ_NO"];
+                this.columnG_NO = base.Columns["G_NO"];
+                this.columnBOND_INVT_NO = base.Columns["BOND_INVT_NO"];
+                this.columnDCL_TYPECD = base.Columns["DCL_TYPECD"];
+                this.columnIE_FLAG = base.Columns["IE_FLAG"];
+                this.columnNOTE = base.Columns["NOTE"];
+                this.columnMODF_MARKCD = base.Columns["MODF_MARKCD"];
+                this.columnADD_TIME = base.Columns["ADD_TIME"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSEQ_NO = new global::System.Data.DataColumn("SEQ_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEQ_NO);
+                this.columnG_NO = new global::System.Data.DataColumn("G_NO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG_NO);
+                this.columnBOND_INVT_NO = new global::System.Data.DataColumn("BOND_INVT_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBOND_INVT_NO);
+                this.columnDCL_TYPECD = new global::System.Data.DataColumn("DCL_TYPECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_TYPECD);
+                this.columnIE_FLAG = new global::System.Data.DataColumn("IE_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIE_FLAG);
+                this.columnNOTE = new global::System.Data.DataColumn("NOTE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOTE);
+                this.columnMODF_MARKCD = new global::System.Data.DataColumn("MODF_MARKCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODF_MARKCD);
+                this.columnADD_TIME = new global::System.Data.DataColumn("ADD_TIME", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADD_TIME);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSEQ_NO,
+                                this.columnG_NO}, true));
+                this.columnSEQ_NO.AllowDBNull = false;
+                this.columnG_NO.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_NEMSDCRBILLTYPERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_NEMSDCRBILLTYPERow);
+            }
             
             /// <summary>
             /// Builds the XML schema type used when this table is serialized as a typed member. It

@@ -10,6 +10,188 @@ namespace EntityData {
         ///</summary>
         public partial class QueryListSingleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnseqNo;
+            
+            private global::System.Data.DataColumn columnprcsEtpsNm;
+            
+            private global::System.Data.DataColumn columnprcsEtpsno;
+            
+            private global::System.Data.DataColumn columnbizopEtpsNm;
+            
+            private global::System.Data.DataColumn columnbizopEtpsno;
+            
+            private global::System.Data.DataColumn columnbizopEtpsSccd;
+            
+            private global::System.Data.DataColumn columndclEtpsTypecd;
+            
+            private global::System.Data.DataColumn columnfinishValidTime;
+            
+            private global::System.Data.DataColumn columndclTime;
+            
+            private global::System.Data.DataColumn columnstatus;
+            
+            private global::System.Data.DataColumn columnstatusName;
+            
+            private global::System.Data.DataColumn columndclEtpsTypecdName;
+            
+            private global::System.Data.DataColumn columnapcretNo;
+            
+            private global::System.Data.DataColumn columnetArcrpNo;
+            
+            private global::System.Data.DataColumn columnDownType;
+            
+            private global::System.Data.DataColumn columnselected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QueryListSingleDataTable() {
+                this.TableName = "QueryListSingle";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryListSingleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected QueryListSingleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn seqNoColumn {
+                get {
+                    return this.columnseqNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prcsEtpsNmColumn {
+                get {
+                    return this.columnprcsEtpsNm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn prcsEtpsnoColumn {
+                get {
+                    return this.columnprcsEtpsno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bizopEtpsNmColumn {
+                get {
+                    return this.columnbizopEtpsNm;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bizopEtpsnoColumn {
+                get {
+                    return this.columnbizopEtpsno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bizopEtpsSccdColumn {
+                get {
+                    return this.columnbizopEtpsSccd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclEtpsTypecdColumn {
+                get {
+                    return this.columndclEtpsTypecd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn finishValidTimeColumn {
+                get {
+                    return this.columnfinishValidTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclTimeColumn {
+                get {
+                    return this.columndclTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn statusColumn {
+                get {
+                    return this.columnstatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn statusNameColumn {
+                get {
+                    return this.columnstatusName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclEtpsTypecdNameColumn {
+                get {
+                    return this.columndclEtpsTypecdName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn apcretNoColumn {
+                get {
+                    return this.columnapcretNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn etArcrpNoColumn {
+                get {
+                    return this.columnetArcrpNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DownTypeColumn {
+                get {
+                    return this.columnDownType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn selectedColumn {
+                get {
+                    return this.columnselected;
+                }
+            }
+            
+            public event QueryListSingleRowChangeEventHandler QueryListSingleRowChanging;
+            
+            public event QueryListSingleRowChangeEventHandler QueryListSingleRowChanged;
+            
+            public event QueryListSingleRowChangeEventHandler QueryListSingleRowDeleting;
+            
+            public event QueryListSingleRowChangeEventHandler QueryListSingleRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public  QueryListSingleRow AddQueryListSingleRow(string seqNo, string prcsEtpsNm, string prcsEtpsno, string bizopEtpsNm, string bizopEtpsno, string bizopEtpsSccd, string dclEtpsTypecd, string finishValidTime, string dclTime, string status, string statusName, string dclEtpsTypecdName, string apcretNo, string etArcrpNo, string DownType, string selected) {
                 QueryListSingleRow rowQueryListSingleRow = ((QueryListSingleRow)(this.NewRow()));

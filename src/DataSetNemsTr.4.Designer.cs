@@ -15,10 +15,7 @@ namespace EntityData {
         /// <summary>
         ///表示来自“DN_NEMSTRIMGTYPE”表的强类型 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DN_NEMSTRIMGTYPERow : global::System.Data.DataRow {
-            
-            private DN_NEMSTRIMGTYPEDataTable tableDN_NEMSTRIMGTYPE;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RMK {

@@ -6,6 +6,273 @@ namespace EntityData {
         
         public partial class QueryListSingleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnseqNo;
+            
+            private global::System.Data.DataColumn columnputrecNo;
+            
+            private global::System.Data.DataColumn columnsupvModeCD;
+            
+            private global::System.Data.DataColumn columnimpexpPortCD;
+            
+            private global::System.Data.DataColumn columnrcvgdEtpsNM;
+            
+            private global::System.Data.DataColumn columnbizopEtpsNM;
+            
+            private global::System.Data.DataColumn columnlistStat;
+            
+            private global::System.Data.DataColumn columninvtDclTime;
+            
+            private global::System.Data.DataColumn columndclcusTypeCD;
+            
+            private global::System.Data.DataColumn columndclcusFlag;
+            
+            private global::System.Data.DataColumn columnbondInvtType;
+            
+            private global::System.Data.DataColumn columndclTypecd;
+            
+            private global::System.Data.DataColumn columnbondInvtTypeName;
+            
+            private global::System.Data.DataColumn columnlistStatName;
+            
+            private global::System.Data.DataColumn columnimpexpPortCDName;
+            
+            private global::System.Data.DataColumn columnsupvModeCDName;
+            
+            private global::System.Data.DataColumn columndclcusFlagName;
+            
+            private global::System.Data.DataColumn columndclcusTypeCDName;
+            
+            private global::System.Data.DataColumn columnimpExpMarkCd;
+            
+            private global::System.Data.DataColumn columndclTypecdName;
+            
+            private global::System.Data.DataColumn columnbondInvtNo;
+            
+            private global::System.Data.DataColumn columnvrfdedMarkcd;
+            
+            private global::System.Data.DataColumn columnDownType;
+            
+            private global::System.Data.DataColumn columnEntryNo;
+            
+            private global::System.Data.DataColumn columndecSeqNo;
+            
+            private global::System.Data.DataColumn columnRltEntryNo;
+            
+            private global::System.Data.DataColumn columnselected;
+            
+            private QueryListSingleRowChangeEventHandler bj;
+            
+            private QueryListSingleRowChangeEventHandler bk;
+            
+            private QueryListSingleRowChangeEventHandler bl;
+            
+            private QueryListSingleRowChangeEventHandler bm;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QueryListSingleDataTable() {
+                this.TableName = "QueryListSingle";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QueryListSingleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected QueryListSingleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn seqNoColumn {
+                get {
+                    return this.columnseqNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn putrecNoColumn {
+                get {
+                    return this.columnputrecNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn supvModeCDColumn {
+                get {
+                    return this.columnsupvModeCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn impexpPortCDColumn {
+                get {
+                    return this.columnimpexpPortCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn rcvgdEtpsNMColumn {
+                get {
+                    return this.columnrcvgdEtpsNM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bizopEtpsNMColumn {
+                get {
+                    return this.columnbizopEtpsNM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn listStatColumn {
+                get {
+                    return this.columnlistStat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn invtDclTimeColumn {
+                get {
+                    return this.columninvtDclTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclcusTypeCDColumn {
+                get {
+                    return this.columndclcusTypeCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclcusFlagColumn {
+                get {
+                    return this.columndclcusFlag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bondInvtTypeColumn {
+                get {
+                    return this.columnbondInvtType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclTypecdColumn {
+                get {
+                    return this.columndclTypecd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bondInvtTypeNameColumn {
+                get {
+                    return this.columnbondInvtTypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn listStatNameColumn {
+                get {
+                    return this.columnlistStatName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn impexpPortCDNameColumn {
+                get {
+                    return this.columnimpexpPortCDName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn supvModeCDNameColumn {
+                get {
+                    return this.columnsupvModeCDName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclcusFlagNameColumn {
+                get {
+                    return this.columndclcusFlagName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclcusTypeCDNameColumn {
+                get {
+                    return this.columndclcusTypeCDName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn impExpMarkCdColumn {
+                get {
+                    return this.columnimpExpMarkCd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dclTypecdNameColumn {
+                get {
+                    return this.columndclTypecdName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bondInvtNoColumn {
+                get {
+                    return this.columnbondInvtNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn vrfdedMarkcdColumn {
+                get {
+                    return this.columnvrfdedMarkcd;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DownTypeColumn {
+                get {
+                    return this.columnDownType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntryNoColumn {
+                get {
+                    return this.columnEntryNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn decSeqNoColumn {
+                get {
+                    return this.columndecSeqNo;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn RltEntryNoColumn {
                 get {

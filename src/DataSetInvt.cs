@@ -7,6 +7,111 @@ namespace EntityData {
     public partial class DataSetInvt : System.Data.DataSet {
         
         public partial class CIQTradeDataTable : System.Data.DataTable, System.Collections.IEnumerable {
+            
+            private System.Data.DataColumn columnTradeMode;
+            
+            private System.Data.DataColumn columnAbbrTradeall;
+            
+            private System.Data.DataColumn columnAbbrTrade;
+            
+            private CIQTradeRowChangeEventHandler av;
+            
+            private CIQTradeRowChangeEventHandler aw;
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CIQTradeDataTable() {
+                this.TableName = "CIQTrade";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CIQTradeDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected CIQTradeDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Data.DataColumn TradeModeColumn {
+                get {
+                    return this.columnTradeMode;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Data.DataColumn AbbrTradeallColumn {
+                get {
+                    return this.columnAbbrTradeall;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Data.DataColumn AbbrTradeColumn {
+                get {
+                    return this.columnAbbrTrade;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override System.Data.DataTable Clone() {
+                CIQTradeDataTable cln = ((CIQTradeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Data.DataTable CreateInstance() {
+                return new CIQTradeDataTable();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTradeMode = base.Columns["TradeMode"];
+                this.columnAbbrTradeall = base.Columns["AbbrTradeall"];
+                this.columnAbbrTrade = base.Columns["AbbrTrade"];
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTradeMode = new System.Data.DataColumn("TradeMode", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTradeMode);
+                this.columnAbbrTradeall = new System.Data.DataColumn("AbbrTradeall", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAbbrTradeall);
+                this.columnAbbrTrade = new System.Data.DataColumn("AbbrTrade", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAbbrTrade);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
+                return new CIQTradeRow(builder);
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override System.Type GetRowType() {
+                return typeof(CIQTradeRow);
+            }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {

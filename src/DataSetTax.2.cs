@@ -187,32 +187,32 @@ namespace EntityData {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
+                if ((this.dN_TAXHEADRowChanged != null)) {
+                    this.dN_TAXHEADRowChanged(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
+                if ((this.dN_TAXHEADRowChanging != null)) {
+                    this.dN_TAXHEADRowChanging(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.eh != null)) {
-                    this.eh(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
+                if ((this.dN_TAXHEADRowDeleted != null)) {
+                    this.dN_TAXHEADRowDeleted(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.eg != null)) {
-                    this.eg(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
+                if ((this.dN_TAXHEADRowDeleting != null)) {
+                    this.dN_TAXHEADRowDeleting(this, new DN_TAXHEADRowChangeEvent(((DN_TAXHEADRow)(e.Row)), e.Action));
                 }
             }
             

@@ -597,6 +597,66 @@ namespace EntityData {
                     this[this.tableDN_TAXHEAD_NEW.GENDATEColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GOODSNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXHEAD_NEW.GOODSNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXHEAD_NEW”中列“GOODSNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXHEAD_NEW.GOODSNAMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TAXYREGNO {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXHEAD_NEW.TAXYREGNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXHEAD_NEW”中列“TAXYREGNO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXHEAD_NEW.TAXYREGNOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string taxPntPayName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXHEAD_NEW.taxPntPayNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXHEAD_NEW”中列“taxPntPayName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXHEAD_NEW.taxPntPayNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DTYPE {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXHEAD_NEW.DTYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXHEAD_NEW”中列“DTYPE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXHEAD_NEW.DTYPEColumn] = value;
+                }
+            }
         }
 
         public partial class DN_TAXDETAILDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -664,32 +724,32 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ej != null)) {
-                    this.ej(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ei != null)) {
-                    this.ei(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.el != null)) {
-                    this.el(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ek != null)) {
-                    this.ek(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new DN_TAXDETAILRowChangeEvent(((DN_TAXDETAILRow)(e.Row)), e.Action));
                 }
             }
             

@@ -10,6 +10,244 @@ namespace EntityData {
         
         public partial class DN_TAXDETAIL_NEWRow : global::System.Data.DataRow {
 
+            private DN_TAXDETAIL_NEWDataTable tableDN_TAXDETAIL_NEW;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_TAXDETAIL_NEWRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDN_TAXDETAIL_NEW = ((DN_TAXDETAIL_NEWDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TAXHEADSEQNO {
+                get {
+                    return ((string)(this[this.tableDN_TAXDETAIL_NEW.TAXHEADSEQNOColumn]));
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.TAXHEADSEQNOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GOODSNO {
+                get {
+                    return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.GOODSNOColumn]));
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.GOODSNOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CODETS {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.CODETSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“CODETS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.CODETSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GOODSNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.GOODSNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“GOODSNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.GOODSNAMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GOODSQTY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.GOODSQTYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“GOODSQTY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.GOODSQTYColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GOODSUNIT {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.GOODSUNITColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“GOODSUNIT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.GOODSUNITColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GOODSUNITNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.GOODSUNITNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“GOODSUNITNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.GOODSUNITNAMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRADECURR {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.TRADECURRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“TRADECURR”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.TRADECURRColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal EXCHANGERATE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.EXCHANGERATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“EXCHANGERATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.EXCHANGERATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DUTYVALUE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.DUTYVALUEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“DUTYVALUE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.DUTYVALUEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DUTYMODE {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.DUTYMODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“DUTYMODE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.DUTYMODEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DUTYMODENAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_TAXDETAIL_NEW.DUTYMODENAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“DUTYMODENAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.DUTYMODENAMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RATETYPE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.RATETYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“RATETYPE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.RATETYPEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QTYRATE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.QTYRATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“QTYRATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.QTYRATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VALOREMRATE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.VALOREMRATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“VALOREMRATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.VALOREMRATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TAX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_TAXDETAIL_NEW.TAXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_TAXDETAIL_NEW”中列“TAX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_TAXDETAIL_NEW.TAXColumn] = value;
+                }
+            }
+
             /// <summary>
             /// Returns true only when DUTYVALUE holds DBNull. DataRow.IsNull reads the row's
             /// current values, so on a deleted row it throws instead of answering.

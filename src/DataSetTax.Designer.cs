@@ -7,6 +7,99 @@ namespace EntityData {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetTax : global::System.Data.DataSet {
+
+        private DN_TAXHEADDataTable tableDN_TAXHEAD;
+
+        private DN_TAXDETAILDataTable tableDN_TAXDETAIL;
+
+        private DN_TAXHEAD_NEWDataTable tableDN_TAXHEAD_NEW;
+
+        private DN_TAXDETAIL_NEWDataTable tableDN_TAXDETAIL_NEW;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetTax() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_TAXHEADDataTable DN_TAXHEAD {
+            get {
+                return this.tableDN_TAXHEAD;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_TAXDETAILDataTable DN_TAXDETAIL {
+            get {
+                return this.tableDN_TAXDETAIL;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_TAXHEAD_NEWDataTable DN_TAXHEAD_NEW {
+            get {
+                return this.tableDN_TAXHEAD_NEW;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DN_TAXDETAIL_NEWDataTable DN_TAXDETAIL_NEW {
+            get {
+                return this.tableDN_TAXDETAIL_NEW;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableDN_TAXHEAD = ((DN_TAXHEADDataTable)(base.Tables["DN_TAXHEAD"]));
+            if ((this.tableDN_TAXHEAD != null)) {
+                this.tableDN_TAXHEAD.InitVars();
+            }
+            this.tableDN_TAXDETAIL = ((DN_TAXDETAILDataTable)(base.Tables["DN_TAXDETAIL"]));
+            if ((this.tableDN_TAXDETAIL != null)) {
+                this.tableDN_TAXDETAIL.InitVars();
+            }
+            this.tableDN_TAXHEAD_NEW = ((DN_TAXHEAD_NEWDataTable)(base.Tables["DN_TAXHEAD_NEW"]));
+            if ((this.tableDN_TAXHEAD_NEW != null)) {
+                this.tableDN_TAXHEAD_NEW.InitVars();
+            }
+            this.tableDN_TAXDETAIL_NEW = ((DN_TAXDETAIL_NEWDataTable)(base.Tables["DN_TAXDETAIL_NEW"]));
+            if ((this.tableDN_TAXDETAIL_NEW != null)) {
+                this.tableDN_TAXDETAIL_NEW.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetTax";
+            this.tableDN_TAXHEAD = new DN_TAXHEADDataTable();
+            base.Tables.Add(this.tableDN_TAXHEAD);
+            this.tableDN_TAXDETAIL = new DN_TAXDETAILDataTable();
+            base.Tables.Add(this.tableDN_TAXDETAIL);
+            this.tableDN_TAXHEAD_NEW = new DN_TAXHEAD_NEWDataTable();
+            base.Tables.Add(this.tableDN_TAXHEAD_NEW);
+            this.tableDN_TAXDETAIL_NEW = new DN_TAXDETAIL_NEWDataTable();
+            base.Tables.Add(this.tableDN_TAXDETAIL_NEW);
+        }
+
+        public delegate void DN_TAXHEADRowChangeEventHandler(object sender, DN_TAXHEADRowChangeEvent e);
+
+        public delegate void DN_TAXDETAILRowChangeEventHandler(object sender, DN_TAXDETAILRowChangeEvent e);
+
+        public delegate void DN_TAXHEAD_NEWRowChangeEventHandler(object sender, DN_TAXHEAD_NEWRowChangeEvent e);
+
+        public delegate void DN_TAXDETAIL_NEWRowChangeEventHandler(object sender, DN_TAXDETAIL_NEWRowChangeEvent e);
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -109,32 +202,32 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.eb != null)) {
-                    this.eb(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
+                if ((this.DN_TAXDETAIL_NEWRowChangedEvent != null)) {
+                    this.DN_TAXDETAIL_NEWRowChangedEvent(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ea != null)) {
-                    this.ea(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
+                if ((this.DN_TAXDETAIL_NEWRowChangingEvent != null)) {
+                    this.DN_TAXDETAIL_NEWRowChangingEvent(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
+                if ((this.DN_TAXDETAIL_NEWRowDeletedEvent != null)) {
+                    this.DN_TAXDETAIL_NEWRowDeletedEvent(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
+                if ((this.DN_TAXDETAIL_NEWRowDeletingEvent != null)) {
+                    this.DN_TAXDETAIL_NEWRowDeletingEvent(this, new DN_TAXDETAIL_NEWRowChangeEvent(((DN_TAXDETAIL_NEWRow)(e.Row)), e.Action));
                 }
             }
             
@@ -826,6 +919,36 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new DN_TAXHEADDataTable();
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class DN_TAXDETAILRowChangeEvent : global::System.EventArgs {
+
+            private DN_TAXDETAILRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_TAXDETAILRowChangeEvent(DN_TAXDETAILRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_TAXDETAILRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }

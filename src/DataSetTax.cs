@@ -13,6 +13,496 @@ namespace EntityData {
 public partial class DataSetTax : DataSet {
     
     public partial class DN_TAXHEAD_NEWDataTable : System.Data.DataTable, System.Collections.IEnumerable {        
+
+        private System.Data.DataColumn columnTAXHEADSEQNO;
+
+        private System.Data.DataColumn columnTAXCODE;
+
+        private System.Data.DataColumn columnIEPORT;
+
+        private System.Data.DataColumn columnIEPORTNAME;
+
+        private System.Data.DataColumn columnDECLPORT;
+
+        private System.Data.DataColumn columnDECLPORTNAME;
+
+        private System.Data.DataColumn columnAGENTCODE;
+
+        private System.Data.DataColumn columnAGENTNAME;
+
+        private System.Data.DataColumn columnOWNERCODE;
+
+        private System.Data.DataColumn columnOWNERNAME;
+
+        private System.Data.DataColumn columnTRADECODE;
+
+        private System.Data.DataColumn columnTRADENAME;
+
+        private System.Data.DataColumn columnBILLNO;
+
+        private System.Data.DataColumn columnCONTRNO;
+
+        private System.Data.DataColumn columnTRAFNAME;
+
+        private System.Data.DataColumn columnCUTMODE;
+
+        private System.Data.DataColumn columnCUTMODENAME;
+
+        private System.Data.DataColumn columnTRADEMODE;
+
+        private System.Data.DataColumn columnTRADEMODENAME;
+
+        private System.Data.DataColumn columnTAXTYPE;
+
+        private System.Data.DataColumn columnTAXTYPENAME;
+
+        private System.Data.DataColumn columnIEDATE;
+
+        private System.Data.DataColumn columnIEFLAG;
+
+        private System.Data.DataColumn columnIEFLAGNAME;
+
+        private System.Data.DataColumn columnDUTYFLAG;
+
+        private System.Data.DataColumn columnDELAYMARK;
+
+        private System.Data.DataColumn columnTAXID;
+
+        private System.Data.DataColumn columnREALTAX;
+
+        private System.Data.DataColumn columnTAXCAPITAL;
+
+        private System.Data.DataColumn columnCURRTAXID;
+
+        private System.Data.DataColumn columnTAXDATE;
+
+        private System.Data.DataColumn columnLIMITDATE;
+
+        private System.Data.DataColumn columnINCOMENAME;
+
+        private System.Data.DataColumn columnINCOMESYS;
+
+        private System.Data.DataColumn columnSUBJECTLEVEL;
+
+        private System.Data.DataColumn columnSUBJECTNAME;
+
+        private System.Data.DataColumn columnEXCHEQUERNAME;
+
+        private System.Data.DataColumn columnENTRYID;
+
+        private System.Data.DataColumn columnGENDATE;
+
+        private System.Data.DataColumn columnGOODSNAME;
+
+        private System.Data.DataColumn columnTAXYREGNO;
+
+        private System.Data.DataColumn columntaxPntPayName;
+
+        private System.Data.DataColumn columnDTYPE;
+
+        private DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowChangingEvent;
+        
+        private DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowChangedEvent;
+        
+        private DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowDeletingEvent;
+        
+        private DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowDeletedEvent;
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DN_TAXHEAD_NEWDataTable() {
+            this.TableName = "DN_TAXHEAD_NEW";
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal DN_TAXHEAD_NEWDataTable(DataTable table) {
+            this.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                this.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                this.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+                this.Namespace = table.Namespace;
+            }
+            this.Prefix = table.Prefix;
+            this.MinimumCapacity = table.MinimumCapacity;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DN_TAXHEAD_NEWDataTable(SerializationInfo info, StreamingContext context) : 
+                base(info, context) {
+            this.InitVars();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXHEADSEQNOColumn {
+            get {
+                return this.columnTAXHEADSEQNO;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXCODEColumn {
+            get {
+                return this.columnTAXCODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn IEPORTColumn {
+            get {
+                return this.columnIEPORT;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn IEPORTNAMEColumn {
+            get {
+                return this.columnIEPORTNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn DECLPORTColumn {
+            get {
+                return this.columnDECLPORT;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn DECLPORTNAMEColumn {
+            get {
+                return this.columnDECLPORTNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn AGENTCODEColumn {
+            get {
+                return this.columnAGENTCODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn AGENTNAMEColumn {
+            get {
+                return this.columnAGENTNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn OWNERCODEColumn {
+            get {
+                return this.columnOWNERCODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn OWNERNAMEColumn {
+            get {
+                return this.columnOWNERNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TRADECODEColumn {
+            get {
+                return this.columnTRADECODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TRADENAMEColumn {
+            get {
+                return this.columnTRADENAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn BILLNOColumn {
+            get {
+                return this.columnBILLNO;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn CONTRNOColumn {
+            get {
+                return this.columnCONTRNO;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TRAFNAMEColumn {
+            get {
+                return this.columnTRAFNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn CUTMODEColumn {
+            get {
+                return this.columnCUTMODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn CUTMODENAMEColumn {
+            get {
+                return this.columnCUTMODENAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TRADEMODEColumn {
+            get {
+                return this.columnTRADEMODE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TRADEMODENAMEColumn {
+            get {
+                return this.columnTRADEMODENAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXTYPEColumn {
+            get {
+                return this.columnTAXTYPE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXTYPENAMEColumn {
+            get {
+                return this.columnTAXTYPENAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn IEDATEColumn {
+            get {
+                return this.columnIEDATE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn IEFLAGColumn {
+            get {
+                return this.columnIEFLAG;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn IEFLAGNAMEColumn {
+            get {
+                return this.columnIEFLAGNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn DUTYFLAGColumn {
+            get {
+                return this.columnDUTYFLAG;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn DELAYMARKColumn {
+            get {
+                return this.columnDELAYMARK;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXIDColumn {
+            get {
+                return this.columnTAXID;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn REALTAXColumn {
+            get {
+                return this.columnREALTAX;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXCAPITALColumn {
+            get {
+                return this.columnTAXCAPITAL;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn CURRTAXIDColumn {
+            get {
+                return this.columnCURRTAXID;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXDATEColumn {
+            get {
+                return this.columnTAXDATE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn LIMITDATEColumn {
+            get {
+                return this.columnLIMITDATE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn INCOMENAMEColumn {
+            get {
+                return this.columnINCOMENAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn INCOMESYSColumn {
+            get {
+                return this.columnINCOMESYS;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn SUBJECTLEVELColumn {
+            get {
+                return this.columnSUBJECTLEVEL;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn SUBJECTNAMEColumn {
+            get {
+                return this.columnSUBJECTNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn EXCHEQUERNAMEColumn {
+            get {
+                return this.columnEXCHEQUERNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn ENTRYIDColumn {
+            get {
+                return this.columnENTRYID;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn GENDATEColumn {
+            get {
+                return this.columnGENDATE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn GOODSNAMEColumn {
+            get {
+                return this.columnGOODSNAME;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn TAXYREGNOColumn {
+            get {
+                return this.columnTAXYREGNO;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn taxPntPayNameColumn {
+            get {
+                return this.columntaxPntPayName;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public System.Data.DataColumn DTYPEColumn {
+            get {
+                return this.columnDTYPE;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public int Count {
+            get {
+                return this.Rows.Count;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DN_TAXHEAD_NEWRow this[int index] {
+            get {
+                return ((DN_TAXHEAD_NEWRow)(this.Rows[index]));
+            }
+        }
+
+        public event DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowChanging {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.DN_TAXHEAD_NEWRowChangingEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Combine(this.DN_TAXHEAD_NEWRowChangingEvent, value)));
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.DN_TAXHEAD_NEWRowChangingEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Remove(this.DN_TAXHEAD_NEWRowChangingEvent, value)));
+            }
+        }
+        
+        public event DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowChanged {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.DN_TAXHEAD_NEWRowChangedEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Combine(this.DN_TAXHEAD_NEWRowChangedEvent, value)));
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.DN_TAXHEAD_NEWRowChangedEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Remove(this.DN_TAXHEAD_NEWRowChangedEvent, value)));
+            }
+        }
+        
+        public event DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowDeleting {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.DN_TAXHEAD_NEWRowDeletingEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Combine(this.DN_TAXHEAD_NEWRowDeletingEvent, value)));
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.DN_TAXHEAD_NEWRowDeletingEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Remove(this.DN_TAXHEAD_NEWRowDeletingEvent, value)));
+            }
+        }
+        
+        public event DN_TAXHEAD_NEWRowChangeEventHandler DN_TAXHEAD_NEWRowDeleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.DN_TAXHEAD_NEWRowDeletedEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Combine(this.DN_TAXHEAD_NEWRowDeletedEvent, value)));
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.DN_TAXHEAD_NEWRowDeletedEvent = ((DataSetTax.DN_TAXHEAD_NEWRowChangeEventHandler)(System.Delegate.Remove(this.DN_TAXHEAD_NEWRowDeletedEvent, value)));
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void AddDN_TAXHEAD_NEWRow(DN_TAXHEAD_NEWRow row) {
+            this.Rows.Add(row);
+        }
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public DataSetTax.DN_TAXHEAD_NEWRow AddDN_TAXHEAD_NEWRow(string TAXHEADSEQNO, string TAXCODE, string IEPORT, string IEPORTNAME, string DECLPORT, string DECLPORTNAME, string AGENTCODE, string AGENTNAME, string OWNERCODE, string OWNERNAME, string TRADECODE, string TRADENAME, string BILLNO, string CONTRNO, string TRAFNAME, string CUTMODE, string CUTMODENAME, string TRADEMODE, string TRADEMODENAME, string TAXTYPE, string TAXTYPENAME, System.DateTime IEDATE, string IEFLAG, string IEFLAGNAME, string DUTYFLAG, string DELAYMARK, string TAXID, decimal REALTAX, string TAXCAPITAL, string CURRTAXID, System.DateTime TAXDATE, System.DateTime LIMITDATE, string INCOMENAME, string INCOMESYS, string SUBJECTLEVEL, string SUBJECTNAME, string EXCHEQUERNAME, string ENTRYID, System.DateTime GENDATE, string GOODSNAME, string TAXYREGNO, string taxPntPayName, string DTYPE) {
             DataSetTax.DN_TAXHEAD_NEWRow rowDN_TAXHEAD_NEWRow = ((DataSetTax.DN_TAXHEAD_NEWRow)(this.NewRow()));

@@ -9,6 +9,8 @@ namespace EntityData {
         ///Represents a strongly named DataRow.
         ///</summary>
         public partial class DN_J2_NPTSEML_IMGRow : global::System.Data.DataRow {
+
+            private DN_J2_NPTSEML_IMGDataTable tableDN_J2_NPTSEML_IMG;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal DN_J2_NPTSEML_IMGRow(global::System.Data.DataRowBuilder rb) : 

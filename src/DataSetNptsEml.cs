@@ -320,32 +320,32 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.DN_J2_NPTSEML_HEADRowChanged != null)) {
-                    this.DN_J2_NPTSEML_HEADRowChanged(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
+                if ((this.cr != null)) {
+                    this.cr(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.DN_J2_NPTSEML_HEADRowChanging != null)) {
-                    this.DN_J2_NPTSEML_HEADRowChanging(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
+                if ((this.cq != null)) {
+                    this.cq(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.DN_J2_NPTSEML_HEADRowDeleted != null)) {
-                    this.DN_J2_NPTSEML_HEADRowDeleted(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
+                if ((this.ct != null)) {
+                    this.ct(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.DN_J2_NPTSEML_HEADRowDeleting != null)) {
-                    this.DN_J2_NPTSEML_HEADRowDeleting(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
+                if ((this.cs != null)) {
+                    this.cs(this, new DN_J2_NPTSEML_HEADRowChangeEvent(((DataSetNptsEml.DN_J2_NPTSEML_HEADRow)(e.Row)), e.Action));
                 }
             }
             
@@ -497,6 +497,467 @@ namespace EntityData {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DN_J2_NPTSEML_EXGDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COMPUTERCODEColumn {
+                get {
+                    return this.columnCOMPUTERCODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDS_SEQNOColumn {
+                get {
+                    return this.columnGDS_SEQNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDS_MTNOColumn {
+                get {
+                    return this.columnGDS_MTNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDECDColumn {
+                get {
+                    return this.columnGDECD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDS_NMColumn {
+                get {
+                    return this.columnGDS_NM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ENDPRD_GDS_SPCF_MODEL_DESCColumn {
+                get {
+                    return this.columnENDPRD_GDS_SPCF_MODEL_DESC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_UNITCDColumn {
+                get {
+                    return this.columnDCL_UNITCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LAWF_UNITCDColumn {
+                get {
+                    return this.columnLAWF_UNITCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SECD_LAWF_UNITCDColumn {
+                get {
+                    return this.columnSECD_LAWF_UNITCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_UPRCColumn {
+                get {
+                    return this.columnDCL_UPRC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_CURRCDColumn {
+                get {
+                    return this.columnDCL_CURRCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_QTYColumn {
+                get {
+                    return this.columnDCL_QTY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DCL_TOTAL_PRCColumn {
+                get {
+                    return this.columnDCL_TOTAL_PRC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PRMKT_NATCDColumn {
+                get {
+                    return this.columnPRMKT_NATCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LVYRLF_MODECDColumn {
+                get {
+                    return this.columnLVYRLF_MODECD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UCNS_TQSN_FLAGColumn {
+                get {
+                    return this.columnUCNS_TQSN_FLAG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODF_MARKCDColumn {
+                get {
+                    return this.columnMODF_MARKCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GDS_ATRCDColumn {
+                get {
+                    return this.columnGDS_ATRCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CUSM_EXE_MARKCDColumn {
+                get {
+                    return this.columnCUSM_EXE_MARKCD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSTTN_FLAGColumn {
+                get {
+                    return this.columnCSTTN_FLAG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RMKColumn {
+                get {
+                    return this.columnRMK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_J2_NPTSEML_EXGRow this[int index] {
+                get {
+                    return ((DN_J2_NPTSEML_EXGRow)(this.Rows[index]));
+                }
+            }
+
+            public event DN_J2_NPTSEML_EXGRowChangeEventHandler DN_J2_NPTSEML_EXGRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+
+            public event DN_J2_NPTSEML_EXGRowChangeEventHandler DN_J2_NPTSEML_EXGRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowChangedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangedHandler -= value;
+                }
+            }
+
+            public event DN_J2_NPTSEML_EXGRowChangeEventHandler DN_J2_NPTSEML_EXGRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowDeletingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowDeletingHandler -= value;
+                }
+            }
+
+            public event DN_J2_NPTSEML_EXGRowChangeEventHandler DN_J2_NPTSEML_EXGRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.rowDeletedHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowDeletedHandler -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDN_J2_NPTSEML_EXGRow(DN_J2_NPTSEML_EXGRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_J2_NPTSEML_EXGRow AddDN_J2_NPTSEML_EXGRow(string COMPUTERCODE, decimal GDS_SEQNO, string GDS_MTNO, string GDECD, string GDS_NM, string ENDPRD_GDS_SPCF_MODEL_DESC, string DCL_UNITCD, string LAWF_UNITCD, string SECD_LAWF_UNITCD, decimal DCL_UPRC, string DCL_CURRCD, decimal DCL_QTY, decimal DCL_TOTAL_PRC, string PRMKT_NATCD, string LVYRLF_MODECD, string UCNS_TQSN_FLAG, string MODF_MARKCD, string GDS_ATRCD, string CUSM_EXE_MARKCD, string CSTTN_FLAG, string RMK) {
+                DN_J2_NPTSEML_EXGRow rowDN_J2_NPTSEML_EXGRow = ((DN_J2_NPTSEML_EXGRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        COMPUTERCODE,
+                        GDS_SEQNO,
+                        GDS_MTNO,
+                        GDECD,
+                        GDS_NM,
+                        ENDPRD_GDS_SPCF_MODEL_DESC,
+                        DCL_UNITCD,
+                        LAWF_UNITCD,
+                        SECD_LAWF_UNITCD,
+                        DCL_UPRC,
+                        DCL_CURRCD,
+                        DCL_QTY,
+                        DCL_TOTAL_PRC,
+                        PRMKT_NATCD,
+                        LVYRLF_MODECD,
+                        UCNS_TQSN_FLAG,
+                        MODF_MARKCD,
+                        GDS_ATRCD,
+                        CUSM_EXE_MARKCD,
+                        CSTTN_FLAG,
+                        RMK};
+                rowDN_J2_NPTSEML_EXGRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDN_J2_NPTSEML_EXGRow);
+                return rowDN_J2_NPTSEML_EXGRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_J2_NPTSEML_EXGRow FindByCOMPUTERCODEGDS_SEQNO(string COMPUTERCODE, decimal GDS_SEQNO) {
+                return ((DN_J2_NPTSEML_EXGRow)(this.Rows.Find(new object[] {
+                            COMPUTERCODE,
+                            GDS_SEQNO})));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DN_J2_NPTSEML_EXGDataTable cln = ((DN_J2_NPTSEML_EXGDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DN_J2_NPTSEML_EXGDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCOMPUTERCODE = base.Columns["COMPUTERCODE"];
+                this.columnGDS_SEQNO = base.Columns["GDS_SEQNO"];
+                this.columnGDS_MTNO = base.Columns["GDS_MTNO"];
+                this.columnGDECD = base.Columns["GDECD"];
+                this.columnGDS_NM = base.Columns["GDS_NM"];
+                this.columnENDPRD_GDS_SPCF_MODEL_DESC = base.Columns["ENDPRD_GDS_SPCF_MODEL_DESC"];
+                this.columnDCL_UNITCD = base.Columns["DCL_UNITCD"];
+                this.columnLAWF_UNITCD = base.Columns["LAWF_UNITCD"];
+                this.columnSECD_LAWF_UNITCD = base.Columns["SECD_LAWF_UNITCD"];
+                this.columnDCL_UPRC = base.Columns["DCL_UPRC"];
+                this.columnDCL_CURRCD = base.Columns["DCL_CURRCD"];
+                this.columnDCL_QTY = base.Columns["DCL_QTY"];
+                this.columnDCL_TOTAL_PRC = base.Columns["DCL_TOTAL_PRC"];
+                this.columnPRMKT_NATCD = base.Columns["PRMKT_NATCD"];
+                this.columnLVYRLF_MODECD = base.Columns["LVYRLF_MODECD"];
+                this.columnUCNS_TQSN_FLAG = base.Columns["UCNS_TQSN_FLAG"];
+                this.columnMODF_MARKCD = base.Columns["MODF_MARKCD"];
+                this.columnGDS_ATRCD = base.Columns["GDS_ATRCD"];
+                this.columnCUSM_EXE_MARKCD = base.Columns["CUSM_EXE_MARKCD"];
+                this.columnCSTTN_FLAG = base.Columns["CSTTN_FLAG"];
+                this.columnRMK = base.Columns["RMK"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCOMPUTERCODE = new global::System.Data.DataColumn("COMPUTERCODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOMPUTERCODE);
+                this.columnGDS_SEQNO = new global::System.Data.DataColumn("GDS_SEQNO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGDS_SEQNO);
+                this.columnGDS_MTNO = new global::System.Data.DataColumn("GDS_MTNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGDS_MTNO);
+                this.columnGDECD = new global::System.Data.DataColumn("GDECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGDECD);
+                this.columnGDS_NM = new global::System.Data.DataColumn("GDS_NM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGDS_NM);
+                this.columnENDPRD_GDS_SPCF_MODEL_DESC = new global::System.Data.DataColumn("ENDPRD_GDS_SPCF_MODEL_DESC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnENDPRD_GDS_SPCF_MODEL_DESC);
+                this.columnDCL_UNITCD = new global::System.Data.DataColumn("DCL_UNITCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_UNITCD);
+                this.columnLAWF_UNITCD = new global::System.Data.DataColumn("LAWF_UNITCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLAWF_UNITCD);
+                this.columnSECD_LAWF_UNITCD = new global::System.Data.DataColumn("SECD_LAWF_UNITCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSECD_LAWF_UNITCD);
+                this.columnDCL_UPRC = new global::System.Data.DataColumn("DCL_UPRC", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_UPRC);
+                this.columnDCL_CURRCD = new global::System.Data.DataColumn("DCL_CURRCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_CURRCD);
+                this.columnDCL_QTY = new global::System.Data.DataColumn("DCL_QTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_QTY);
+                this.columnDCL_TOTAL_PRC = new global::System.Data.DataColumn("DCL_TOTAL_PRC", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDCL_TOTAL_PRC);
+                this.columnPRMKT_NATCD = new global::System.Data.DataColumn("PRMKT_NATCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRMKT_NATCD);
+                this.columnLVYRLF_MODECD = new global::System.Data.DataColumn("LVYRLF_MODECD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLVYRLF_MODECD);
+                this.columnUCNS_TQSN_FLAG = new global::System.Data.DataColumn("UCNS_TQSN_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUCNS_TQSN_FLAG);
+                this.columnMODF_MARKCD = new global::System.Data.DataColumn("MODF_MARKCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODF_MARKCD);
+                this.columnGDS_ATRCD = new global::System.Data.DataColumn("GDS_ATRCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGDS_ATRCD);
+                this.columnCUSM_EXE_MARKCD = new global::System.Data.DataColumn("CUSM_EXE_MARKCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCUSM_EXE_MARKCD);
+                this.columnCSTTN_FLAG = new global::System.Data.DataColumn("CSTTN_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCSTTN_FLAG);
+                this.columnRMK = new global::System.Data.DataColumn("RMK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRMK);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCOMPUTERCODE,
+                                this.columnGDS_SEQNO}, true));
+                this.columnCOMPUTERCODE.AllowDBNull = false;
+                this.columnGDS_SEQNO.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DN_J2_NPTSEML_EXGRow NewDN_J2_NPTSEML_EXGRow() {
+                return ((DN_J2_NPTSEML_EXGRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DN_J2_NPTSEML_EXGRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DN_J2_NPTSEML_EXGRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new DN_J2_NPTSEML_EXGRowChangeEvent(((DN_J2_NPTSEML_EXGRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new DN_J2_NPTSEML_EXGRowChangeEvent(((DN_J2_NPTSEML_EXGRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new DN_J2_NPTSEML_EXGRowChangeEvent(((DN_J2_NPTSEML_EXGRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new DN_J2_NPTSEML_EXGRowChangeEvent(((DN_J2_NPTSEML_EXGRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDN_J2_NPTSEML_EXGRow(DN_J2_NPTSEML_EXGRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetNptsEml ds = new DataSetNptsEml();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "DN_J2_NPTSEML_EXGDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -93,32 +93,32 @@ namespace EntityData {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
+                if ((this.queryListSingleRowChangedHandler != null)) {
+                    this.queryListSingleRowChangedHandler(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ag != null)) {
-                    this.ag(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
+                if ((this.queryListSingleRowChangingHandler != null)) {
+                    this.queryListSingleRowChangingHandler(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
+                if ((this.queryListSingleRowDeletedHandler != null)) {
+                    this.queryListSingleRowDeletedHandler(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
+                if ((this.queryListSingleRowDeletingHandler != null)) {
+                    this.queryListSingleRowDeletingHandler(this, new QueryListSingleRowChangeEvent(((QueryListSingleRow)(e.Row)), e.Action));
                 }
             }
             
@@ -734,6 +734,231 @@ namespace EntityData {
                 }
                 set {
                     this[this.tableDN_NEMSHEAD.IMG_ITEMSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal EXG_ITEMS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableDN_NEMSHEAD.EXG_ITEMSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“EXG_ITEMS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.EXG_ITEMSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime APPR_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDN_NEMSHEAD.APPR_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“APPR_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.APPR_DATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ALTER_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDN_NEMSHEAD.ALTER_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“ALTER_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.ALTER_DATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime LAST_DCR_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDN_NEMSHEAD.LAST_DCR_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“LAST_DCR_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.LAST_DCR_DATEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UCNS_VERNO_CNTR_FLAG {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.UCNS_VERNO_CNTR_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“UCNS_VERNO_CNTR_FLAG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.UCNS_VERNO_CNTR_FLAGColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EXEC_FLAG {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.EXEC_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“EXEC_FLAG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.EXEC_FLAGColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PAUSE_IMPEXP_MARKCD {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.PAUSE_IMPEXP_MARKCDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“PAUSE_IMPEXP_MARKCD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.PAUSE_IMPEXP_MARKCDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PAUSE_CHG_MARKCD {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.PAUSE_CHG_MARKCDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“PAUSE_CHG_MARKCD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.PAUSE_CHG_MARKCDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime VCLR_APPLY_TIME {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDN_NEMSHEAD.VCLR_APPLY_TIMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“VCLR_APPLY_TIME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.VCLR_APPLY_TIMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ADJACC_MARKCD {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.ADJACC_MARKCDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“ADJACC_MARKCD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.ADJACC_MARKCDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RCASE_MARKCD {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.RCASE_MARKCDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“RCASE_MARKCD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.RCASE_MARKCDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ETPS_POSES_SADJA_QUA_FLAG {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.ETPS_POSES_SADJA_QUA_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“ETPS_POSES_SADJA_QUA_FLAG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.ETPS_POSES_SADJA_QUA_FLAGColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ADD_TIME {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDN_NEMSHEAD.ADD_TIMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“ADD_TIME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.ADD_TIMEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QPSTATUS {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.QPSTATUSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“QPSTATUS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.QPSTATUSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QPSTATUSMESS {
+                get {
+                    try {
+                        return ((string)(this[this.tableDN_NEMSHEAD.QPSTATUSMESSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“DN_NEMSHEAD”中列“QPSTATUSMESS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableDN_NEMSHEAD.QPSTATUSMESSColumn] = value;
                 }
             }
         }

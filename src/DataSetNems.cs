@@ -10,7 +10,39 @@ using System.Xml.Schema;
 
 namespace EntityData {
     partial class DataSetNems {
-        partial class QueryListDataTable {
+        public partial class QueryListDataTable : DataTable, IEnumerable {
+            private DataColumn columnDeclareDate;
+            private DataColumn columnDeclareType;
+            private DataColumn columnDocumentNo;
+            private DataColumn columnEmsApprNo;
+            private DataColumn columnEmsNo;
+            private DataColumn columnEmsType;
+            private DataColumn columnEndDate;
+            private DataColumn columnExeMark;
+            private DataColumn columnOwnerCode;
+            private DataColumn columnOwnerName;
+            private DataColumn columnOwnerSccd;
+            private DataColumn columnSeqNo;
+            private DataColumn columnStatus;
+            private DataColumn columnTradeCode;
+            private DataColumn columnTradeName;
+            private DataColumn columnTradeSccd;
+            private DataColumn columnUcnsStatus;
+            private DataColumn columnDownType;
+            private DataColumn columnselected;
+            private QueryListRowChangeEventHandler ac;
+            private QueryListRowChangeEventHandler ad;
+            private QueryListRowChangeEventHandler ae;
+            private QueryListRowChangeEventHandler af;
+
+            [DebuggerNonUserCode]
+            public QueryListDataTable() {
+                this.TableName = "QueryList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             [DebuggerNonUserCode]
             internal QueryListDataTable(DataTable table) {
                 this.TableName = table.TableName;

@@ -9,6 +9,14 @@ namespace EntityData {
         ///表示应用程序中表的强类型行。
         ///</summary>
         public partial class DN_NEMSEXGLISTRow : global::System.Data.DataRow {
+
+            private DN_NEMSEXGLISTDataTable tableDN_NEMSEXGLIST;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DN_NEMSEXGLISTRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDN_NEMSEXGLIST = ((DN_NEMSEXGLISTDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SEQ_NO {
@@ -634,7 +642,6 @@ namespace EntityData {
         ///<summary>
         ///表示应用程序中表的强类型行。
         ///</summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DN_NEMSIMGLISTRow : global::System.Data.DataRow {
             
             private DN_NEMSIMGLISTDataTable tableDN_NEMSIMGLIST;

@@ -46,6 +46,21 @@ namespace EntityData.Tests
                 Run("delete from " + table);
         }
 
+        /// <summary>Adds a row holding the given column/value pairs.</summary>
+        internal static DataRow Add(DataTable t, params object[] pairs)
+        {
+            DataRow r = t.NewRow();
+            for (int i = 0; i < pairs.Length; i += 2)
+                r[(string)pairs[i]] = pairs[i + 1];
+            t.Rows.Add(r);
+            return r;
+        }
+
+        internal static long Count(string table, string where)
+        {
+            return System.Convert.ToInt64(Scalar("select count(*) from " + table + " where " + where));
+        }
+
         internal static DataTable Query(string sql, params object[] values)
         {
             DataTable t = new DataTable();

@@ -68,5 +68,32 @@ namespace EntityData.Tests
             OracleStandIn.Run("drop view DN_MACHINAPPHEAD");
             Assert.True(h.CreateTableMACHINAPP());
         }
+
+        [Fact]
+        public void EveryColumnAndKeyOfTheTypedDataSetsStandsInItsTable()
+        {
+            OracleStandIn.ConnectSchema();
+            DataTable cols = OracleStandIn.Query("select table_name, column_name, nullable from user_tab_cols");
+            int checkedTables = 0;
+            foreach (Type t in typeof(EntityDataHelper).Assembly.GetTypes())
+            {
+                if (!t.IsSubclassOf(typeof(DataSet)))
+                    continue;
+                foreach (DataTable table in ((DataSet)Activator.CreateInstance(t)).Tables)
+                {
+                    string name = table.TableName.ToUpper();
+                    if (cols.Select("table_name = '" + name + "'").Length == 0)
+                        continue;
+                    checkedTables++;
+                    foreach (DataColumn c in table.Columns)
+                        Assert.True(cols.Select("table_name = '" + name + "' and column_name = '" + c.ColumnName.ToUpper() + "'").Length == 1,
+                            t.Name + "." + table.TableName + "." + c.ColumnName + " is not in the table");
+                    Assert.NotEmpty(table.PrimaryKey);
+                    foreach (DataColumn c in table.PrimaryKey)
+                        Assert.Equal("N", cols.Select("table_name = '" + name + "' and column_name = '" + c.ColumnName.ToUpper() + "'")[0]["nullable"]);
+                }
+            }
+            Assert.Equal(63, checkedTables);
+        }
     }
 }

@@ -7,15 +7,15 @@ namespace EntityData.Tests
 {
     /// <summary>
     /// Connects the library, as its host program does, to the Oracle stand-in that
-    /// stubs/oracle-db/start runs (database, user and password "entitydata"), and reads the
-    /// database back for the tests.
+    /// stubs/oracle-db/start runs (user and password "entitydata"; database "entitydata" unless
+    /// ENTITYDATA_DB names another), and reads the database back for the tests.
     /// </summary>
     internal class OracleStandIn : DataBaseOra
     {
         internal static Hashtable Login(string pwd)
         {
             Hashtable h = new Hashtable();
-            h.Add("DataBase", "entitydata");
+            h.Add("DataBase", System.Environment.GetEnvironmentVariable("ENTITYDATA_DB") ?? "entitydata");
             h.Add("User", "entitydata");
             h.Add("Pwd", pwd);
             return h;

@@ -714,12 +714,10 @@ namespace EntityData
             {
                 sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            // The APP_NO key is matched against COP_BILL_NO, and so is the COP_BILL_NO key; when
-            // both are given both conditions apply, so different values return no rows.
             object obj4 = hash["APP_NO"];
             if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
             {
-                sql = sql + " And COP_BILL_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And APP_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
             }
             object obj5 = hash["SEQNO"];
             if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))

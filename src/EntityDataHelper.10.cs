@@ -7,9 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
-using NS_DBOpration;
 using System.Xml.Schema;
-using NewSTSoft.ControlEx;
 
 namespace EntityData
 {
@@ -25,7 +23,7 @@ namespace EntityData
             {
                 // Existing rows for this computer code are removed before the downloaded rows are
                 // written, inside the same transaction.
-                deleteWelvatecBill(computercode);
+                DataBaseOra.ExecuteNonQuery("delete DN_NPTSPRHEAD where SEQ_NO = :P0", computercode);
 
                 // GetChanges returns null when the table has no added, modified or deleted rows,
                 // so the update is skipped.
@@ -63,7 +61,7 @@ namespace EntityData
                 // The next id is read before the transaction starts. Only the insert runs inside
                 // it.
                 DataBaseOra.TransactionBegin();
-                mysql = "insert into DN_NPTSPR_LOG(ID,ComputerCode,SeqNO,APP_NO,downdate) values(" + obj + ",'" + QuoteSqlValue(ComputerCode) + "','" + QuoteSqlValue(SeqNO) + "','" + QuoteSqlValue(APP_NO) + "',TO_DATE('" + dt.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mysql = "insert into DN_NPTSPR_LOG(ID,ComputerCode,SeqNO,APP_NO,downdate) values(" + obj + ",'" + QuoteSqlValue(ComputerCode) + "','" + QuoteSqlValue(SeqNO) + "','" + QuoteSqlValue(APP_NO) + "',TO_DATE('" + dt.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mysql);
                 DataBaseOra.TransactionCommit();
             }
@@ -235,7 +233,7 @@ namespace EntityData
                 if (Convert.IsDBNull(obj) || obj == null) obj = 0;
                 obj = Convert.ToInt32(obj) + 1;
                 DataBaseOra.TransactionBegin();
-                mysql = "insert into DN_NPTSSF_LOG(ID,COP_BILL_NO,SeqNO,APP_NO,TransApplyType,downdate) values(" + obj + ",'" + QuoteSqlValue(COP_BILL_NO) + "','" + QuoteSqlValue(SeqNO) + "','" + QuoteSqlValue(APP_NO) + "','" + QuoteSqlValue(TransApplyType) + "',TO_DATE('" + dt.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mysql = "insert into DN_NPTSSF_LOG(ID,COP_BILL_NO,SeqNO,APP_NO,TransApplyType,downdate) values(" + obj + ",'" + QuoteSqlValue(COP_BILL_NO) + "','" + QuoteSqlValue(SeqNO) + "','" + QuoteSqlValue(APP_NO) + "','" + QuoteSqlValue(TransApplyType) + "',TO_DATE('" + dt.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mysql);
                 DataBaseOra.TransactionCommit();
             }

@@ -57,9 +57,7 @@ namespace EntityData
             // column value.
             if (!Convert.IsDBNull(EMS_NO) && EMS_NO != null && EMS_NO.ToString() != string.Empty)
             {
-                // This table is filtered on column EMSNO, while the other log tables below use
-                // EMS_NO.
-                strSql += " And EMSNO = '" + EscapeSql(EMS_NO.ToString()) + "'";
+                strSql += " And EMS_NO = '" + EscapeSql(EMS_NO.ToString()) + "'";
             }
             FillDataTable(strSql, droLog);
             return droLog;

@@ -5,7 +5,7 @@ namespace EntityData {
     
     /// <summary>
     /// The DN_QPDEC_SINGLEDEC table that UpdateTableBillDec saves.
-    /// No CreateTable method here makes DN_QPDEC_SINGLEDEC. Its columns are the ones the
+    /// CreateTableInvt makes DN_QPDEC_SINGLEDEC. Its columns are the ones the
     /// SQL in EntityDataHelper names. Several rows may share one BILLSEQNO, so the key
     /// also takes in QPDECSEQNO and SINGLEDECSEQNO.
     /// </summary>

@@ -338,6 +338,21 @@ namespace EntityData
                          execute immediate p_sql;
                        end if;
 
+                       select count(*) into p_cnt from user_tables where table_name ='DN_QPDEC_SINGLEDEC';
+                       if p_cnt=0 then
+                         p_sql := 'create table DN_QPDEC_SINGLEDEC
+                                  (
+                                    BILLSEQNO        VARCHAR2(50) not null,   -- 清单统一编号
+                                    QPDECSEQNO       VARCHAR2(50) not null,   -- QP报关单统一编号
+                                    SINGLEDECSEQNO   VARCHAR2(50) not null,   -- 单一窗口报关单统一编号
+                                    DOWNDATE         DATE                     -- 下载日期
+                                  )';
+                         execute immediate p_sql;
+
+                         p_sql := 'alter table DN_QPDEC_SINGLEDEC add constraint PK_DN_QPDEC_SINGLEDEC primary KEY(BILLSEQNO,QPDECSEQNO,SINGLEDECSEQNO) ';
+                         execute immediate p_sql;
+                       end if;
+
                        select count(*) into p_cnt from user_tables where table_name ='DN_INVTL_LOG';
                        if p_cnt=0 then
                          p_sql := 'create table DN_INVTL_LOG
@@ -357,7 +372,7 @@ namespace EntityData
             // This step reports success or failure to the caller instead of throwing.
             try
             {
-                // This runs as one command. It succeeds, and changes nothing, when all four
+                // This runs as one command. It succeeds, and changes nothing, when all five
                 // inventory tables already exist.
                 DataBaseOra.ExecuteNonQuery(sql);
             }

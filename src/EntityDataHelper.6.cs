@@ -10,9 +10,9 @@ namespace EntityData
 	{		
 		#region 创建表TAXNEW
 		/// <summary>
-		/// Creates DN_TAX_NEW_LOG and its primary key on ID only when user_tables has no row for
-		/// that name, so repeated calls leave an existing table alone. Any database error is
-		/// swallowed and reported as false.
+		/// Creates DN_TAXHEAD, DN_TAXDETAIL and DN_TAX_NEW_LOG, each with its primary key, only when
+		/// user_tables has no row for that name, so repeated calls leave an existing table alone. Any
+		/// database error is swallowed and reported as false.
 		/// </summary>
 		public bool CreateTableTAXNEW()
 		{
@@ -22,6 +22,93 @@ namespace EntityData
 			sql = @"declare p_sql varchar2(8000);
                             p_cnt number;
                     begin
+                       select count(*) into p_cnt from user_tables where table_name ='DN_TAXHEAD';
+                       if p_cnt=0 then
+                         p_sql := 'create table DN_TAXHEAD
+                                    (
+                                      DETAILCON      VARCHAR2(32) not null,   -- 统一编号
+                                      TAXCODE        VARCHAR2(30),            -- 税费单海关编号
+                                      IEPORT         VARCHAR2(100),           -- 进出口岸
+                                      DDPORT         VARCHAR2(100),           -- 申报口岸
+                                      AGENTNAME      VARCHAR2(255),           -- 申报单位名称
+                                      OWNERNAME      VARCHAR2(255),           -- 消费使用单位名称
+                                      TRADENAME      VARCHAR2(255),           -- 收发货人名称
+                                      BILLNO         VARCHAR2(64),            -- 提运单号
+                                      CONTRNO        VARCHAR2(64),            -- 合同协议号
+                                      TRAFNO         VARCHAR2(255),           -- 运输工具
+                                      CUTMODE        VARCHAR2(50),            -- 征免性质
+                                      TRADEMODE      VARCHAR2(50),            -- 监管方式
+                                      TAXTYPE        VARCHAR2(50),            -- 税种
+                                      IEDATE         DATE,                    -- 进出口日期
+                                      IEFLAG         VARCHAR2(20),            -- 进出口标志
+                                      RETURNTAXFLAG  VARCHAR2(10),
+                                      LATEFLAG       VARCHAR2(10),
+                                      TAXID          VARCHAR2(64),
+                                      TAXAMT         NUMBER,                  -- 税款金额
+                                      AMTCHINA       VARCHAR2(255),           -- 金额大写
+                                      CURRTAXID      VARCHAR2(64),
+                                      TAXMAN         VARCHAR2(100),
+                                      TAXDATE        DATE,                    -- 填发日期
+                                      LIMITDATE      DATE,                    -- 缴款期限
+                                      INDEPT         VARCHAR2(255),           -- 收入机关
+                                      INSYSTEM       VARCHAR2(255),           -- 收入系统
+                                      BUDGETLEVEL    VARCHAR2(100),           -- 预算级次
+                                      BUDGETNAME     VARCHAR2(255),           -- 预算科目
+                                      INCOLLECTION   VARCHAR2(255),           -- 收款国库
+                                      INCORPNAME     VARCHAR2(255),           -- 收款单位
+                                      INBANKACCOUNT  VARCHAR2(64),            -- 收款账号
+                                      INBANKNO       VARCHAR2(64),            -- 收款银行行号
+                                      INBANKNAME     VARCHAR2(255),           -- 收款银行
+                                      IEPORTCODE     VARCHAR2(20),            -- 进出口岸代码
+                                      DDPORTCODE     VARCHAR2(20),            -- 申报口岸代码
+                                      AGENTCODE      VARCHAR2(20),            -- 申报单位代码
+                                      OWNERCODE      VARCHAR2(20),            -- 消费使用单位代码
+                                      TRADECODE      VARCHAR2(20),            -- 收发货人代码
+                                      TRADEMODECODE  VARCHAR2(10),            -- 监管方式代码
+                                      TAXTYPECODE    VARCHAR2(10),            -- 税种代码
+                                      IEFLAGCODE     VARCHAR2(10),            -- 进出口标志代码
+                                      ENTTYID        VARCHAR2(32),            -- 报关单号
+                                      GENDATE        DATE,                    -- 生成日期
+                                      GOODSNAME      VARCHAR2(1000),          -- 货物名称
+                                      TAXYREGNO      VARCHAR2(50),            -- 纳税人识别号
+                                      TAXPNTPAYNAME  VARCHAR2(255),           -- 纳税人名称
+                                      DTYPE          VARCHAR2(10),
+                                      CUTMODECODE    VARCHAR2(10)             -- 征免性质代码
+                                    )';
+                         execute immediate p_sql;
+
+                         p_sql := 'alter table DN_TAXHEAD add constraint PK_DN_TAXHEAD primary KEY(DETAILCON) ';
+                         execute immediate p_sql;
+                       end if;
+
+                       select count(*) into p_cnt from user_tables where table_name ='DN_TAXDETAIL';
+                       if p_cnt=0 then
+                         p_sql := 'create table DN_TAXDETAIL
+                                    (
+                                      DETAILCON      VARCHAR2(32) not null,   -- 统一编号
+                                      GNO            NUMBER not null,         -- 序号
+                                      CODETS         VARCHAR2(20),            -- 商品编号
+                                      GNAME          VARCHAR2(255),           -- 商品名称
+                                      QTY            NUMBER,                  -- 数量
+                                      UNIT           VARCHAR2(50),            -- 计量单位
+                                      CURR           VARCHAR2(50),            -- 币制
+                                      FACTOR         NUMBER,
+                                      PRICE          NUMBER,
+                                      PRATIO         NUMBER,
+                                      NRATIO         NUMBER,
+                                      TAXAMT         NUMBER,                  -- 税款金额
+                                      GOODSNAME      VARCHAR2(255),           -- 货物名称
+                                      UNITCODE       VARCHAR2(10),            -- 计量单位代码
+                                      DUTYMODE       VARCHAR2(10),            -- 征减免税方式代码
+                                      DUTYMODENAME   VARCHAR2(50),            -- 征减免税方式
+                                      RATETYPE       VARCHAR2(10)
+                                    )';
+                         execute immediate p_sql;
+
+                         p_sql := 'alter table DN_TAXDETAIL add constraint PK_DN_TAXDETAIL primary KEY(DETAILCON,GNO) ';
+                         execute immediate p_sql;
+                       end if;
+
                        select count(*) into p_cnt from user_tables where table_name ='DN_TAX_NEW_LOG';
                        if p_cnt=0 then
                          p_sql := 'create table DN_TAX_NEW_LOG

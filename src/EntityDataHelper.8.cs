@@ -35,7 +35,7 @@ namespace EntityData
                 DataBaseOra.TransactionBegin();
                 // The same format string is used on both sides. The .NET string and the Oracle
                 // mask must stay in step, or TO_DATE will not parse the value.
-                mySql = "insert into DN_MACHINBILL_LOG(ID,COP_BILL_NO,APP_NO,SeqNO,TransApplyType,CON_BILL_NO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(COP_BILL_NO) +"','" + EscapeSqlLiteral(APP_NO) + "','" + EscapeSqlLiteral(SeqNO) + "','" + EscapeSqlLiteral(TransApplyType) + "','" + EscapeSqlLiteral(CON_BILL_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_MACHINBILL_LOG(ID,COP_BILL_NO,APP_NO,SeqNO,TransApplyType,CON_BILL_NO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(COP_BILL_NO) +"','" + EscapeSqlLiteral(APP_NO) + "','" + EscapeSqlLiteral(SeqNO) + "','" + EscapeSqlLiteral(TransApplyType) + "','" + EscapeSqlLiteral(CON_BILL_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -160,7 +160,7 @@ namespace EntityData
                     myObjId = 0;
                 myObjId = Convert.ToInt32(myObjId) + 1;
                 DataBaseOra.TransactionBegin();
-                mySql = "insert into DN_SPACC_LOG(ID,BILLNO,C_IDSTATINFO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(billno) + "','" + EscapeSqlLiteral(IdStatInfo) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_SPACC_LOG(ID,BILLNO,C_IDSTATINFO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(billno) + "','" + EscapeSqlLiteral(IdStatInfo) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -352,7 +352,7 @@ namespace EntityData
                     myObjId = 0;
                 myObjId = Convert.ToInt32(myObjId) + 1;
                 DataBaseOra.TransactionBegin();
-                mySql = "insert into DN_J2_NPTSEML_LOG(ID,CopEmsNo,EmsNo,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(COP_EMS_NO) +"','" + EscapeSqlLiteral(EMS_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_J2_NPTSEML_LOG(ID,CopEmsNo,EmsNo,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(COP_EMS_NO) +"','" + EscapeSqlLiteral(EMS_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -451,7 +451,7 @@ namespace EntityData
                 DataBaseOra.TransactionBegin();
                 mySql = "delete DN_TAX_NEW_LOG where taxHeadSeqNo = '" + EscapeSqlLiteral(taxHeadSeqNo) + "'";
                 DataBaseOra.ExecuteNonQuery(mySql);
-                mySql = "insert into DN_TAX_NEW_LOG(ID,taxHeadSeqNo,TaxCode,mess,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(taxHeadSeqNo) + "','" + EscapeSqlLiteral(TaxCode) + "','',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_TAX_NEW_LOG(ID,taxHeadSeqNo,TaxCode,mess,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(taxHeadSeqNo) + "','" + EscapeSqlLiteral(TaxCode) + "','',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -666,7 +666,7 @@ namespace EntityData
                 // download.
                 mySql = "delete DN_SPACC_NEW_LOG where entryId = '" + EscapeSqlLiteral(entryId) + "'";
                 DataBaseOra.ExecuteNonQuery(mySql);
-                mySql = "insert into DN_SPACC_NEW_LOG(ID,entryId,guaId,grtInfoSeqNo,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(entryId) + "','" + EscapeSqlLiteral(guaId) + "','" + EscapeSqlLiteral(grtInfoSeqNo) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_SPACC_NEW_LOG(ID,entryId,guaId,grtInfoSeqNo,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(entryId) + "','" + EscapeSqlLiteral(guaId) + "','" + EscapeSqlLiteral(grtInfoSeqNo) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -759,10 +759,10 @@ namespace EntityData
             DateTime myCurrentTime = System.DateTime.Now;
             try
             {
-
+                DataBaseOra.TransactionBegin();
                 // The downsource argument is stored as DOWNSTATUS. A value other than '0' removes
                 // the row from GetDecReDown.
-                mySql = "update DN_DECREDOWN set DOWNSTATUS = '" + EscapeSqlLiteral(downsource) + "', DOWNDATE = TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss') where seqno = '" + EscapeSqlLiteral(seqno) + "'";
+                mySql = "update DN_DECREDOWN set DOWNSTATUS = '" + EscapeSqlLiteral(downsource) + "', DOWNDATE = TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss') where seqno = '" + EscapeSqlLiteral(seqno) + "'";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }
@@ -890,7 +890,7 @@ namespace EntityData
                 DataBaseOra.TransactionBegin();
                 // This log keeps every download. Unlike the tax and SPAccNew logs, old rows for
                 // the same CopEmsNo are not removed.
-                mySql = "insert into DN_NEMS_LOG(ID,CopEmsNo,EMS_NO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(CopEmsNo) +"','" + EscapeSqlLiteral(EMS_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd hh:mm:ss") + "','yyyy-MM-dd hh:mi:ss'))";
+                mySql = "insert into DN_NEMS_LOG(ID,CopEmsNo,EMS_NO,downdate) values(" + myObjId.ToString() + ",'" + EscapeSqlLiteral(CopEmsNo) +"','" + EscapeSqlLiteral(EMS_NO) + "',TO_DATE('" + myCurrentTime.ToString("yyyy-MM-dd HH:mm:ss") + "','yyyy-MM-dd hh24:mi:ss'))";
                 DataBaseOra.ExecuteNonQuery(mySql);
                 DataBaseOra.TransactionCommit();
             }

@@ -39,7 +39,7 @@ namespace EntityData.Tests
             OracleStandIn.ConnectEmpty();
             EntityDataHelper h = new EntityDataHelper();
             Assert.True(h.CreateTableStructure());
-            Assert.Equal(85L, Convert.ToInt64(OracleStandIn.Scalar("select count(*) from user_tables")));
+            Assert.Equal(88L, Convert.ToInt64(OracleStandIn.Scalar("select count(*) from user_tables")));
             Assert.Equal(1L, Convert.ToInt64(OracleStandIn.Scalar(
                 "select count(*) from user_tab_cols where table_name = 'DN_DECLIST' and column_name = 'CIQDESTCODE'")));
             Assert.Equal("N", OracleStandIn.Scalar(

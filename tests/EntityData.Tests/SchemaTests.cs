@@ -35,7 +35,7 @@ namespace EntityData.Tests
             OracleStandIn.ConnectEmpty();
             EntityDataHelper h = new EntityDataHelper();
             CreateAll(h);
-            Assert.Equal(65L, Convert.ToInt64(OracleStandIn.Scalar("select count(*) from user_tables")));
+            Assert.Equal(66L, Convert.ToInt64(OracleStandIn.Scalar("select count(*) from user_tables")));
 
             OracleStandIn.Run("insert into DN_NEMSDCRBILLTYPE (SEQ_NO, G_NO, Note) values ('S1', 1, 'kept')");
             CreateAll(h);
@@ -93,7 +93,7 @@ namespace EntityData.Tests
                         Assert.Equal("N", cols.Select("table_name = '" + name + "' and column_name = '" + c.ColumnName.ToUpper() + "'")[0]["nullable"]);
                 }
             }
-            Assert.Equal(63, checkedTables);
+            Assert.Equal(66, checkedTables);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace EntityData.Tests
         {
             ConnectSchema("DN_J2_NPTSEML_HEAD", "DN_J2_NPTSEML_IMG", "DN_J2_NPTSEML_EXG", "DN_J2_NPTSEML_CONSUME", "DN_J2_NPTSEML_LOG",
                 "DN_NEMSHEAD", "DN_NEMSIMGLIST", "DN_NEMSEXGLIST", "DN_NEMSCMLIST", "DN_NEMS_LOG", "DN_DECREDOWN",
-                "DN_MACHINBILL_LOG", "DN_SPACC_LOG", "DN_TAX_NEW_LOG", "DN_SPACC_NEW_LOG");
+                "DN_MACHINBILL_LOG", "DN_SPACC_LOG", "DN_TAX_NEW_LOG", "DN_SPACC_NEW_LOG", "DN_NPTSPR_LOG", "DN_NPTSSF_LOG");
         }
 
         private static DataSetNptsEml NptsEml(string computerCode, string seqNo, decimal changes)
@@ -154,8 +154,10 @@ namespace EntityData.Tests
                 h.WriteDownloadSPAccNewLog("E1", "G1", "R1");
                 h.UpdateDecReDown("S1", "1");
                 h.WriteDownloadNemsLog("C1", "E1");
+                h.WriteDownloadNptsPRLog("C1", "S1", "A1");
+                h.WriteDownloadNptsSFLog("B1", "S1", "A1", "1");
                 foreach (string log in new[] { "DN_MACHINBILL_LOG", "DN_SPACC_LOG", "DN_J2_NPTSEML_LOG", "DN_TAX_NEW_LOG",
-                    "DN_SPACC_NEW_LOG", "DN_DECREDOWN", "DN_NEMS_LOG" })
+                    "DN_SPACC_NEW_LOG", "DN_DECREDOWN", "DN_NEMS_LOG", "DN_NPTSPR_LOG", "DN_NPTSSF_LOG" })
                 {
                     DateTime stored = Convert.ToDateTime(Scalar("select downdate from " + log));
                     Assert.True(Math.Abs((stored - DateTime.Now).TotalMinutes) < 2, log + " keeps " + stored);

@@ -19,12 +19,6 @@ namespace EntityData.Tests
                 "DN_NPTSSFHEAD", "DN_NPTSSFLIST", "DN_NPTSSF_LOG", "DN_DECHEAD");
         }
 
-        private static void LoggedNow(string table, string seqNo)
-        {
-            DateTime logged = Convert.ToDateTime(Scalar("select downdate from " + table + " where SeqNO = :P0", seqNo));
-            Assert.InRange(logged, DateTime.Now.AddMinutes(-1), DateTime.Now);
-        }
-
         [Fact]
         public void UpdateTableWelvatecKeepsTheHeadReplacesTheListsAndReportsAFailureInMsg()
         {
@@ -166,11 +160,10 @@ namespace EntityData.Tests
         }
 
         [Fact]
-        public void NptsPRLogIsWrittenAtItsTimeAndFoundBySeqNoDayAndFilter()
+        public void NptsPRLogIsWrittenAndFoundBySeqNoDayAndFilter()
         {
             h.WriteDownloadNptsPRLog("C1", "S1", "A1");
             h.WriteDownloadNptsPRLog("C2", "S2", "A2");
-            LoggedNow("DN_NPTSPR_LOG", "S1");
             Assert.Equal("1", h.GetDownNptsPRLog("S1"));
             Assert.Equal("0", h.GetDownNptsPRLog("S3"));
             Assert.Equal("1", h.GetDownNptsPRLog("S1", DateTime.Today));
@@ -181,11 +174,10 @@ namespace EntityData.Tests
         }
 
         [Fact]
-        public void NptsSFLogIsWrittenAtItsTimeAndFoundBySeqNoDayAndFilter()
+        public void NptsSFLogIsWrittenAndFoundBySeqNoDayAndFilter()
         {
             h.WriteDownloadNptsSFLog("B1", "S1", "A1", "1");
             h.WriteDownloadNptsSFLog("B2", "S2", "A2", "0");
-            LoggedNow("DN_NPTSSF_LOG", "S1");
             Assert.Equal("1", h.GetDownNptsSFLog("S1"));
             Assert.Equal("0", h.GetDownNptsSFLog("S3"));
             Assert.Equal("1", h.GetDownNptsSFLog("S1", DateTime.Today));

@@ -2215,10 +2215,7 @@ namespace EntityData
         /// <returns>命令对象</returns>
         protected static IDbCommand GetCommandOra(string cmdText, CommandType comType, IDbConnection oraCnn)
         {
-            //开启事务
-            IDbTransaction oraTran = oraCnn.BeginTransaction(IsolationLevel.ReadCommitted);
-
-            IDbCommand cmd = SqlHelper.CreateDbCommand(cmdText, oraCnn, oraTran);
+            IDbCommand cmd = SqlHelper.CreateDbCommand(cmdText, oraCnn, null);
 
             // 适用于他类访问的简单Sql语句。这时他类没有机会设置Connection
             // 这样做可能毫无必要(Simple Sql字句应总能被创建), 但是防范未来的错误修改引入

@@ -16,15 +16,11 @@ namespace EntityData
         // 更新商品价格库半成品表
         public void UpdateTableNptsPR(DataSetNptsPR ds, string computercode, ref string msg)
         {
-            // The delete and the inserts share one transaction, so a failed insert rolls back the
-            // delete as well.
+            // The head's changes are written in one transaction, so a failed row rolls back the
+            // rows written before it.
             DataBaseOra.TransactionBegin();
             try
             {
-                // Existing rows for this computer code are removed before the downloaded rows are
-                // written, inside the same transaction.
-                DataBaseOra.ExecuteNonQuery("delete DN_NPTSPRHEAD where SEQ_NO = :P0", computercode);
-
                 // GetChanges returns null when the table has no added, modified or deleted rows,
                 // so the update is skipped.
                 if (ds.DN_NPTSPRHEAD.GetChanges() != null)

@@ -1655,8 +1655,8 @@ namespace EntityData
 			{
 				return "SPACE(" + expLength + ")";
 			}
-			// On Oracle, RPAD pads an empty string to expLength spaces.
-			return "RPAD('', " + expLength + ", ' ')";
+			// On Oracle, RPAD pads one space with spaces to expLength characters.
+			return "RPAD(' ', " + expLength + ")";
 		}
 		public static string MakeSqlFun_LTrim(string exp)
 		{
@@ -1725,10 +1725,10 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Power(string exp, decimal power)
 		{
-			// The format drops trailing zeros and leading zero digits, so 2.5m gives "2.5" and
-			// 0.5m gives ".5"; digits beyond eight decimal places are rounded away, and the
-			// decimal separator follows the current culture.
-			return "POWER(" + exp + ", " + power.ToString("##########.########") + ")";
+			// The format drops trailing zeros but keeps one integer digit, so 2.5m gives "2.5",
+			// 0.5m gives "0.5" and 0 gives "0"; digits beyond eight decimal places are rounded
+			// away, and the decimal separator follows the current culture.
+			return "POWER(" + exp + ", " + power.ToString("#########0.########") + ")";
 		}
 		public static string MakeSqlFun_IsEmptyOrNull(string exp)
 		{
@@ -1950,7 +1950,7 @@ namespace EntityData
 					}
 					else
 					{
-						stringBuilder.Append(" = NULL");
+						stringBuilder.Append(" IS NULL");
 					}
 				}
 				else
@@ -1990,7 +1990,7 @@ namespace EntityData
 					}
 					else
 					{
-						stringBuilder.Append(" = NULL");
+						stringBuilder.Append(" IS NULL");
 					}
 				}
 				else

@@ -121,13 +121,16 @@ namespace EntityData.Tests
         }
 
         [Fact]
-        public void AnObjectsOwnConnectionOpensWithoutOraclesSessionViews()
+        public void AnObjectsOwnConnectionOpensWithoutOraclesSessionViewsAndKeepsEachStatement()
         {
             DataAccessTests own = new DataAccessTests();
             own.BeginOraConnection();
             Assert.Equal(ConnectionState.Open, own.OraConnection.State);
             Assert.Equal("-1", own.SID);
+            Assert.Equal(1, ExecuteNonQueryOra("insert into T_ACCESS (ID, NAME) values (1, 'own')", own.OraConnection));
+            Assert.Equal("own", ExecuteScalarOra("select NAME from T_ACCESS where ID = 1", own.OraConnection));
             own.EndOraConnection();
+            Assert.Equal("own", Rows().Rows[0]["NAME"]);
         }
     }
 }

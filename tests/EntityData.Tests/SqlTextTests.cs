@@ -85,14 +85,31 @@ namespace EntityData.Tests
                 Assert.Equal(3m, ps[1].Value);
 
                 keys.SetNull("GNO");
-                Assert.Equal("SEQNO = :SEQNO AND GNO = NULL", SqlHelper.MakeWhereClause(keys, out ps));
+                Assert.Equal("SEQNO = :SEQNO AND GNO IS NULL", SqlHelper.MakeWhereClause(keys, out ps));
                 Assert.Single(ps);
-                Assert.Equal("SEQNO = 'S1' AND GNO = NULL", SqlHelper.MakeWhereClause(keys));
+                Assert.Equal("SEQNO = 'S1' AND GNO IS NULL", SqlHelper.MakeWhereClause(keys));
+
+                OracleStandIn.Connect();
+                OracleStandIn.Run("drop table if exists T_KEYS");
+                OracleStandIn.Run("create table T_KEYS (SEQNO VARCHAR2(10), GNO NUMBER)");
+                OracleStandIn.Run("insert into T_KEYS (SEQNO, GNO) values ('E1', 1)");
+                OracleStandIn.Run("insert into T_KEYS (SEQNO, GNO) values ('E1', 2)");
+                OracleStandIn.Run("insert into T_KEYS (SEQNO, GNO) values ('E2', null)");
+                keys["SEQNO"] = "E2";
+                Assert.Equal(1L, OracleStandIn.Count("T_KEYS", SqlHelper.MakeWhereClause(keys)));
             }
             finally
             {
                 SqlHelper.CurrentDBMSType = saved;
             }
+        }
+
+        [Fact]
+        public void SpaceAndPowerGiveTheirValuesOnOracle()
+        {
+            OracleStandIn.Connect();
+            Assert.Equal("[   ]", OracleStandIn.Scalar("select '[' || " + SqlHelper.MakeSqlFun_Space("3") + " || ']' from dual"));
+            Assert.Equal(1d, Convert.ToDouble(OracleStandIn.Scalar("select " + SqlHelper.MakeSqlFun_Power("4", 0m) + " from dual")));
         }
 
         [Fact]

@@ -81,28 +81,29 @@ namespace EntityData.Tests
         }
 
         [Fact]
-        public void UpdateTableNptsPRReplacesItsOwnHeadOnlyAndReportsAFailureInMsg()
+        public void UpdateTableNptsPRUpdatesALoadedHeadKeepsOtherListsAndReportsAFailureInMsg()
         {
             DataSetWelvatecBill bill = new DataSetWelvatecBill();
             Add(bill.DN_BILLINLISTS, "SEQNO", "P1", "ROTATERVSNGDBLSEQNO", 1m);
             string msg = "";
             h.UpdateTableWelvatecBill(bill, "P1", ref msg);
 
-            for (int i = 0; i < 2; i++)
-            {
-                DataSetNptsPR ds = new DataSetNptsPR();
-                Add(ds.DN_NPTSPRHEAD, "SEQ_NO", "P1", "GCD_NO", "G" + i);
-                h.UpdateTableNptsPR(ds, "P1", ref msg);
-                Assert.Equal("", msg);
-            }
-            Assert.Equal("G1", h.GetNptsPR("P1", "", ref msg).DN_NPTSPRHEAD.Rows[0]["GCD_NO"]);
+            DataSetNptsPR ds = new DataSetNptsPR();
+            Add(ds.DN_NPTSPRHEAD, "SEQ_NO", "P1", "TRFOUT_ETPS_NM", "A");
+            h.UpdateTableNptsPR(ds, "P1", ref msg);
+            ds = h.GetNptsPR("P1", "", ref msg);
+            ds.DN_NPTSPRHEAD.Rows[0]["TRFOUT_ETPS_NM"] = "B";
+            h.UpdateTableNptsPR(ds, "P1", ref msg);
+            Assert.Equal("", msg);
+            Assert.Equal(1L, Count("DN_NPTSPRHEAD", "SEQ_NO = 'P1'"));
+            Assert.Equal("B", Scalar("select TRFOUT_ETPS_NM from DN_NPTSPRHEAD where SEQ_NO = 'P1'"));
             Assert.Equal(1L, Count("DN_BILLINLISTS", "seqno = 'P1'"));
 
-            DataSetNptsPR bad = new DataSetNptsPR();
-            Add(bad.DN_NPTSPRHEAD, "SEQ_NO", "P1", "DCL_TYPECD", "12");
-            h.UpdateTableNptsPR(bad, "P1", ref msg);
+            ds = h.GetNptsPR("P1", "", ref msg);
+            ds.DN_NPTSPRHEAD.Rows[0]["DCL_TYPECD"] = "12";
+            h.UpdateTableNptsPR(ds, "P1", ref msg);
             Assert.NotEmpty(msg);
-            Assert.Equal("G1", Scalar("select GCD_NO from DN_NPTSPRHEAD where SEQ_NO = 'P1'"));
+            Assert.Equal(1L, Count("DN_NPTSPRHEAD", "SEQ_NO = 'P1' and DCL_TYPECD is null"));
         }
 
         [Fact]

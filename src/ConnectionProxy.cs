@@ -124,17 +124,22 @@ namespace EntityData
         /// </summary>
         public void Dispose()
         {
-            // Close off all transactions
-            if(_trancount!=0)
+            try
             {
-                while(_trancount>0) RollbackTransaction();
-                // RollbackTransaction zeroes the depth, so the loop above runs only once.
-                throw new Exception("Dispose was called on a connection with a pending transaction. the transaction will be aborted.");
+                // Close off all transactions
+                if(_trancount!=0)
+                {
+                    while(_trancount>0) RollbackTransaction();
+                    // RollbackTransaction zeroes the depth, so the loop above runs only once.
+                    throw new Exception("Dispose was called on a connection with a pending transaction. the transaction will be aborted.");
+                }
             }
-
-            // Close the connection if it is open
-            if(_connection!=null && _connection.State == ConnectionState.Open) _connection.Close();
-            _connection=null;
+            finally
+            {
+                // Close the connection if it is open
+                if(_connection!=null && _connection.State == ConnectionState.Open) _connection.Close();
+                _connection=null;
+            }
         }
     }
 }

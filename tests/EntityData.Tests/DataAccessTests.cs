@@ -113,6 +113,17 @@ namespace EntityData.Tests
         }
 
         [Fact]
+        public void EndingAConnectionWithAPendingTransactionRollsBackAndClosesIt()
+        {
+            TransactionBegin();
+            ExecuteNonQuery("insert into T_ACCESS (ID) values (1)");
+            IDbConnection pending = Connection;
+            Assert.Throws<Exception>(() => EndConnection());
+            Assert.Equal(ConnectionState.Closed, pending.State);
+            Assert.Empty(Rows().Rows);
+        }
+
+        [Fact]
         public void ServerDateAndTimeComeFromTheDatabase()
         {
             DateTime now = GetDateTime();

@@ -567,7 +567,7 @@ namespace EntityData
                          p_sql := 'create table DN_EMSDCR_LOG
                                   (
                                     ID       INTEGER not null,  -- 企业内部编号
-                                    COP_EMS_NO       VARCHAR2(20),  -- 企业内部编号
+                                    COP_EMS_NO       VARCHAR2(30),  -- 企业内部编号
                                     EMS_NO           VARCHAR2(20),            -- 手册编号
                                     DownDate     DATE       -- 下载日期
                                   )';

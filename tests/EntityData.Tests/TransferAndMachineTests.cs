@@ -212,6 +212,9 @@ namespace EntityData.Tests
             Assert.Equal("C2", Found(list, "CON_BILL_NO", "E2")[0]["COP_EMS_NO"]);
             Assert.Empty(Found(list, "CON_BILL_NO", "C2"));
             Assert.Empty(Found(list, "begindate", Today.AddDays(1)));
+
+            h.WriteDownloadEmsDcrLog(new string('C', 25), "E3");
+            Assert.Equal("1", h.GetDownManualDcrLog("E3"));
         }
 
         [Fact]

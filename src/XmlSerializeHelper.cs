@@ -76,7 +76,7 @@ namespace EntityData
     <xs:element name=""boolean"" type=""xs:boolean"" minOccurs=""0"" />
     <xs:element name=""dateTime"" type=""xs:dateTime"" minOccurs=""0"" />
     <xs:element name=""char"" type=""xs:string"" minOccurs=""0"" />
-    <xs:element name=""unsignedByte"" type=""xs:byte"" minOccurs=""0"" />
+    <xs:element name=""unsignedByte"" type=""xs:unsignedByte"" minOccurs=""0"" />
     <xs:element name=""byte"" type=""xs:byte"" minOccurs=""0"" />
     <xs:element name=""base64Binary"" type=""xs:base64Binary"" minOccurs=""0"" />
     <xs:element name=""ParamHashtable"" type= ""tns:ParamHashtable"" minOccurs=""0"" />

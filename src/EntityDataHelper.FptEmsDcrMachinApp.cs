@@ -27,8 +27,8 @@ namespace EntityData
             // The day is taken as a half-open range: from midnight of DownDate up to, but not
             // including, midnight of the next day. A row logged at 23:59:59 still matches; one at
             // midnight of the next day does not. The time part of DownDate is dropped.
-            query = query + " And downdate >= TO_DATE('" + System.Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            query = query + " And downdate < TO_DATE('" + System.Convert.ToDateTime(DownDate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate < TO_DATE('" + DownDate.AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             if (System.Convert.ToInt32(DataBaseOra.ExecuteScalar(query)) > 0)
             {
                 return "1";
@@ -46,34 +46,34 @@ namespace EntityData
             DataTable dt = new DataTable("DownDecLog");
             // "1 = 1" lets every optional condition start with "And" whatever its order.
             string sql = "select * from DN_FPT_APP_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + System.Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + System.Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
                 // enddate is made inclusive by comparing below the day after it: an end of day D
                 // keeps rows up to D 23:59:59.
-                sql = sql + " And downdate < TO_DATE('" + System.Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + System.Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj4 = hash["TransApplyNo"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object TransApplyNo = hash["TransApplyNo"];
+            if ((!Convert.IsDBNull(TransApplyNo) && (TransApplyNo != null)) && (TransApplyNo.ToString() != string.Empty))
             {
-                sql = sql + " And TransApplyNo = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And TransApplyNo = '" + EscapeSqlText(TransApplyNo.ToString()) + "'";
             }
-            object obj5 = hash["SeqNO"];
-            if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))
+            object SeqNO = hash["SeqNO"];
+            if ((!Convert.IsDBNull(SeqNO) && (SeqNO != null)) && (SeqNO.ToString() != string.Empty))
             {
-                sql = sql + " And SeqNO = '" + EscapeSqlText(obj5.ToString()) + "'";
+                sql = sql + " And SeqNO = '" + EscapeSqlText(SeqNO.ToString()) + "'";
             }
-            object obj6 = hash["Cop_Class"];
+            object Cop_Class = hash["Cop_Class"];
             // A Cop_Class of "2" adds no condition, so it returns rows of every TransApplyType,
             // the same as leaving it empty.
-            if (((!Convert.IsDBNull(obj6) && (obj6 != null)) && (obj6.ToString() != string.Empty)) && (obj6.ToString() != "2"))
+            if (((!Convert.IsDBNull(Cop_Class) && (Cop_Class != null)) && (Cop_Class.ToString() != string.Empty)) && (Cop_Class.ToString() != "2"))
             {
-                sql = sql + " And TransApplyType = '" + EscapeSqlText(obj6.ToString()) + "'";
+                sql = sql + " And TransApplyType = '" + EscapeSqlText(Cop_Class.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;
@@ -89,17 +89,17 @@ namespace EntityData
                 // empty table (max returns DBNull) gives 1. The read happens before the
                 // transaction begins.
                 sql = "select max(id) from DN_FPT_APP_LOG ";
-                object obj2 = DataBaseOra.ExecuteScalar(sql);
-                if (Convert.IsDBNull(obj2) || (obj2 == null))
+                object id = DataBaseOra.ExecuteScalar(sql);
+                if (Convert.IsDBNull(id) || (id == null))
                 {
-                    obj2 = 0;
+                    id = 0;
                 }
-                obj2 = Convert.ToInt32(obj2) + 1;
+                id = Convert.ToInt32(id) + 1;
                 DataBaseOra.TransactionBegin();
                 // Values are spliced into the SQL text after doubling single quotes, so a quote in
                 // a number cannot end the literal early. downdate keeps the full local time to the
                 // second.
-                sql = string.Concat(new object[] { "insert into DN_FPT_APP_LOG(ID,TransApplyNo,SeqNO,TransApplyType,downdate) values(", obj2, ",'", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
+                sql = string.Concat(new object[] { "insert into DN_FPT_APP_LOG(ID,TransApplyNo,SeqNO,TransApplyType,downdate) values(", id, ",'", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
                 DataBaseOra.ExecuteNonQuery(sql);
                 DataBaseOra.TransactionCommit();
             }
@@ -177,8 +177,8 @@ namespace EntityData
         public string GetDownConBillLog(string SeqNO, DateTime DownDate)
         {
             string query = "select count(*) from DN_FPT_CON_BILL_LOG where SeqNO = '" + EscapeSqlText(SeqNO) + "'";
-            query = query + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            query = query + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate < TO_DATE('" + DownDate.AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             if (Convert.ToInt32(DataBaseOra.ExecuteScalar(query)) > 0)
             {
                 return "1";
@@ -190,35 +190,35 @@ namespace EntityData
         {
             DataTable dt = new DataTable("DN_FPT_CON_BILL_LOG");
             string sql = "select * from DN_FPT_CON_BILL_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
-                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj4 = hash["CON_BILL_NO"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object CON_BILL_NO = hash["CON_BILL_NO"];
+            if ((!Convert.IsDBNull(CON_BILL_NO) && (CON_BILL_NO != null)) && (CON_BILL_NO.ToString() != string.Empty))
             {
-                sql = sql + " And CON_BILL_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And CON_BILL_NO = '" + EscapeSqlText(CON_BILL_NO.ToString()) + "'";
             }
-            object obj5 = hash["SeqNO"];
-            if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))
+            object SeqNO = hash["SeqNO"];
+            if ((!Convert.IsDBNull(SeqNO) && (SeqNO != null)) && (SeqNO.ToString() != string.Empty))
             {
-                sql = sql + " And SeqNO = '" + EscapeSqlText(obj5.ToString()) + "'";
+                sql = sql + " And SeqNO = '" + EscapeSqlText(SeqNO.ToString()) + "'";
             }
-            object obj6 = hash["APP_NO"];
-            if ((!Convert.IsDBNull(obj6) && (obj6 != null)) && (obj6.ToString() != string.Empty))
+            object APP_NO = hash["APP_NO"];
+            if ((!Convert.IsDBNull(APP_NO) && (APP_NO != null)) && (APP_NO.ToString() != string.Empty))
             {
-                sql = sql + " And APP_NO = '" + EscapeSqlText(obj6.ToString()) + "'";
+                sql = sql + " And APP_NO = '" + EscapeSqlText(APP_NO.ToString()) + "'";
             }
-            object obj7 = hash["Cop_Class"];
-            if (((!Convert.IsDBNull(obj7) && (obj7 != null)) && (obj7.ToString() != string.Empty)) && (obj7.ToString() != "2"))
+            object Cop_Class = hash["Cop_Class"];
+            if (((!Convert.IsDBNull(Cop_Class) && (Cop_Class != null)) && (Cop_Class.ToString() != string.Empty)) && (Cop_Class.ToString() != "2"))
             {
-                sql = sql + " And TransApplyType = '" + EscapeSqlText(obj7.ToString()) + "'";
+                sql = sql + " And TransApplyType = '" + EscapeSqlText(Cop_Class.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;
@@ -235,16 +235,16 @@ namespace EntityData
             try
             {
                 sql = "select max(id) from DN_FPT_CON_BILL_LOG ";
-                object obj2 = DataBaseOra.ExecuteScalar(sql);
-                if (Convert.IsDBNull(obj2) || (obj2 == null))
+                object id = DataBaseOra.ExecuteScalar(sql);
+                if (Convert.IsDBNull(id) || (id == null))
                 {
-                    obj2 = 0;
+                    id = 0;
                 }
-                obj2 = Convert.ToInt32(obj2) + 1;
+                id = Convert.ToInt32(id) + 1;
                 DataBaseOra.TransactionBegin();
                 // IDs come from max(id) + 1 of this log table alone, so each log table numbers its
                 // rows independently.
-                sql = string.Concat(new object[] { "insert into DN_FPT_CON_BILL_LOG(ID,CON_BILL_NO,APP_NO,SeqNO,TransApplyType,downdate) values(", obj2, ",'", EscapeSqlText(CON_BILL_NO), "','", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
+                sql = string.Concat(new object[] { "insert into DN_FPT_CON_BILL_LOG(ID,CON_BILL_NO,APP_NO,SeqNO,TransApplyType,downdate) values(", id, ",'", EscapeSqlText(CON_BILL_NO), "','", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
                 DataBaseOra.ExecuteNonQuery(sql);
                 DataBaseOra.TransactionCommit();
             }
@@ -309,8 +309,8 @@ namespace EntityData
         public string GetDownBackBillLog(string SeqNO, DateTime DownDate)
         {
             string query = "select count(*) from DN_FPT_BACK_BILL_LOG where SeqNO = '" + EscapeSqlText(SeqNO) + "'";
-            query = query + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            query = query + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate < TO_DATE('" + DownDate.AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             if (Convert.ToInt32(DataBaseOra.ExecuteScalar(query)) > 0)
             {
                 return "1";
@@ -322,35 +322,35 @@ namespace EntityData
         {
             DataTable dt = new DataTable("DN_FPT_BACK_BILL_LOG");
             string sql = "select * from DN_FPT_BACK_BILL_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
-                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj4 = hash["CON_BILL_NO"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object CON_BILL_NO = hash["CON_BILL_NO"];
+            if ((!Convert.IsDBNull(CON_BILL_NO) && (CON_BILL_NO != null)) && (CON_BILL_NO.ToString() != string.Empty))
             {
-                sql = sql + " And CON_BILL_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And CON_BILL_NO = '" + EscapeSqlText(CON_BILL_NO.ToString()) + "'";
             }
-            object obj5 = hash["SeqNO"];
-            if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))
+            object SeqNO = hash["SeqNO"];
+            if ((!Convert.IsDBNull(SeqNO) && (SeqNO != null)) && (SeqNO.ToString() != string.Empty))
             {
-                sql = sql + " And SeqNO = '" + EscapeSqlText(obj5.ToString()) + "'";
+                sql = sql + " And SeqNO = '" + EscapeSqlText(SeqNO.ToString()) + "'";
             }
-            object obj6 = hash["APP_NO"];
-            if ((!Convert.IsDBNull(obj6) && (obj6 != null)) && (obj6.ToString() != string.Empty))
+            object APP_NO = hash["APP_NO"];
+            if ((!Convert.IsDBNull(APP_NO) && (APP_NO != null)) && (APP_NO.ToString() != string.Empty))
             {
-                sql = sql + " And APP_NO = '" + EscapeSqlText(obj6.ToString()) + "'";
+                sql = sql + " And APP_NO = '" + EscapeSqlText(APP_NO.ToString()) + "'";
             }
-            object obj7 = hash["Cop_Class"];
-            if (((!Convert.IsDBNull(obj7) && (obj7 != null)) && (obj7.ToString() != string.Empty)) && (obj7.ToString() != "2"))
+            object Cop_Class = hash["Cop_Class"];
+            if (((!Convert.IsDBNull(Cop_Class) && (Cop_Class != null)) && (Cop_Class.ToString() != string.Empty)) && (Cop_Class.ToString() != "2"))
             {
-                sql = sql + " And TransApplyType = '" + EscapeSqlText(obj7.ToString()) + "'";
+                sql = sql + " And TransApplyType = '" + EscapeSqlText(Cop_Class.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;
@@ -367,14 +367,14 @@ namespace EntityData
             try
             {
                 sql = "select max(id) from DN_FPT_BACK_BILL_LOG ";
-                object obj2 = DataBaseOra.ExecuteScalar(sql);
-                if (Convert.IsDBNull(obj2) || (obj2 == null))
+                object id = DataBaseOra.ExecuteScalar(sql);
+                if (Convert.IsDBNull(id) || (id == null))
                 {
-                    obj2 = 0;
+                    id = 0;
                 }
-                obj2 = Convert.ToInt32(obj2) + 1;
+                id = Convert.ToInt32(id) + 1;
                 DataBaseOra.TransactionBegin();
-                sql = string.Concat(new object[] { "insert into DN_FPT_BACK_BILL_LOG(ID,CON_BILL_NO,APP_NO,SeqNO,TransApplyType,downdate) values(", obj2, ",'", EscapeSqlText(CON_BILL_NO), "','", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
+                sql = string.Concat(new object[] { "insert into DN_FPT_BACK_BILL_LOG(ID,CON_BILL_NO,APP_NO,SeqNO,TransApplyType,downdate) values(", id, ",'", EscapeSqlText(CON_BILL_NO), "','", EscapeSqlText(TransApplyNo), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(TransApplyType), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
                 DataBaseOra.ExecuteNonQuery(sql);
                 DataBaseOra.TransactionCommit();
             }
@@ -501,22 +501,22 @@ namespace EntityData
         {
             DataTable dt = new DataTable("DownManualDcrLog");
             string sql = "select * from DN_EMSDCR_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
-                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
             // The hashtable key here is CON_BILL_NO, but its value is matched against the EMS_NO
             // column.
-            object obj4 = hash["CON_BILL_NO"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object CON_BILL_NO = hash["CON_BILL_NO"];
+            if ((!Convert.IsDBNull(CON_BILL_NO) && (CON_BILL_NO != null)) && (CON_BILL_NO.ToString() != string.Empty))
             {
-                sql = sql + " And EMS_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And EMS_NO = '" + EscapeSqlText(CON_BILL_NO.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;
@@ -533,14 +533,14 @@ namespace EntityData
             try
             {
                 sql = "select max(id) from DN_EMSDCR_LOG ";
-                object obj2 = DataBaseOra.ExecuteScalar(sql);
-                if (Convert.IsDBNull(obj2) || (obj2 == null))
+                object id = DataBaseOra.ExecuteScalar(sql);
+                if (Convert.IsDBNull(id) || (id == null))
                 {
-                    obj2 = 0;
+                    id = 0;
                 }
-                obj2 = Convert.ToInt32(obj2) + 1;
+                id = Convert.ToInt32(id) + 1;
                 DataBaseOra.TransactionBegin();
-                sql = string.Concat(new object[] { "insert into DN_EMSDCR_LOG(ID,COP_EMS_NO,EMS_NO,downdate) values(", obj2, ",'", EscapeSqlText(COP_EMS_NO), "','", EscapeSqlText(EMS_NO), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
+                sql = string.Concat(new object[] { "insert into DN_EMSDCR_LOG(ID,COP_EMS_NO,EMS_NO,downdate) values(", id, ",'", EscapeSqlText(COP_EMS_NO), "','", EscapeSqlText(EMS_NO), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
                 DataBaseOra.ExecuteNonQuery(sql);
                 DataBaseOra.TransactionCommit();
             }
@@ -566,8 +566,8 @@ namespace EntityData
         public string GetDownConMachinAppLog(string seqno, DateTime DownDate)
         {
             string query = "select count(*) from DN_MACHINAPP_LOG where seqno = '" + EscapeSqlText(seqno) + "'";
-            query = query + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            query = query + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate < TO_DATE('" + DownDate.AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             if (Convert.ToInt32(DataBaseOra.ExecuteScalar(query)) > 0)
             {
                 return "1";
@@ -579,27 +579,27 @@ namespace EntityData
         {
             DataTable dt = new DataTable("DN_MACHINAPP_LOG");
             string sql = "select * from DN_MACHINAPP_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
-                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj4 = hash["APP_NO"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object APP_NO = hash["APP_NO"];
+            if ((!Convert.IsDBNull(APP_NO) && (APP_NO != null)) && (APP_NO.ToString() != string.Empty))
             {
-                sql = sql + " And APP_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And APP_NO = '" + EscapeSqlText(APP_NO.ToString()) + "'";
             }
             // This search reads the key "SEQNO" in upper case; Hashtable keys are case-sensitive,
             // so "SeqNO" would be ignored here.
-            object obj5 = hash["SEQNO"];
-            if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))
+            object SEQNO = hash["SEQNO"];
+            if ((!Convert.IsDBNull(SEQNO) && (SEQNO != null)) && (SEQNO.ToString() != string.Empty))
             {
-                sql = sql + " And SEQNO = '" + EscapeSqlText(obj5.ToString()) + "'";
+                sql = sql + " And SEQNO = '" + EscapeSqlText(SEQNO.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;
@@ -615,14 +615,14 @@ namespace EntityData
             try
             {
                 sql = "select max(id) from DN_MACHINAPP_LOG ";
-                object obj2 = DataBaseOra.ExecuteScalar(sql);
-                if (Convert.IsDBNull(obj2) || (obj2 == null))
+                object id = DataBaseOra.ExecuteScalar(sql);
+                if (Convert.IsDBNull(id) || (id == null))
                 {
-                    obj2 = 0;
+                    id = 0;
                 }
-                obj2 = Convert.ToInt32(obj2) + 1;
+                id = Convert.ToInt32(id) + 1;
                 DataBaseOra.TransactionBegin();
-                sql = string.Concat(new object[] { "insert into DN_MACHINAPP_LOG(id,ComputerCode,SeqNO,APP_NO,downdate)  values(", obj2, ",'", EscapeSqlText(ComputerCode), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(APP_NO), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
+                sql = string.Concat(new object[] { "insert into DN_MACHINAPP_LOG(id,ComputerCode,SeqNO,APP_NO,downdate)  values(", id, ",'", EscapeSqlText(ComputerCode), "','", EscapeSqlText(SeqNO), "','", EscapeSqlText(APP_NO), "',TO_DATE('", now.ToString("yyyy-MM-dd HH:mm:ss"), "','yyyy-MM-dd hh24:mi:ss'))" });
                 DataBaseOra.ExecuteNonQuery(sql);
                 DataBaseOra.TransactionCommit();
             }
@@ -691,8 +691,8 @@ namespace EntityData
         public string GetDownConMachinConBillLog(string seqno, DateTime DownDate)
         {
             string query = "select count(*) from DN_MACHINBILL_LOG where seqno = '" + EscapeSqlText(seqno) + "'";
-            query = query + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            query = query + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            query = query + " And downdate < TO_DATE('" + DownDate.AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             if (Convert.ToInt32(DataBaseOra.ExecuteScalar(query)) > 0)
             {
                 return "1";
@@ -704,36 +704,36 @@ namespace EntityData
         {
             DataTable dt = new DataTable("DN_MACHINBILL_LOG");
             string sql = "select * from DN_MACHINBILL_LOG where 1 = 1 ";
-            object obj2 = hash["begindate"];
-            if (!Convert.IsDBNull(obj2) && (obj2 != null))
+            object begindate = hash["begindate"];
+            if (!Convert.IsDBNull(begindate) && (begindate != null))
             {
-                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(obj2).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate >= TO_DATE('" + Convert.ToDateTime(begindate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj3 = hash["enddate"];
-            if (!Convert.IsDBNull(obj3) && (obj3 != null))
+            object enddate = hash["enddate"];
+            if (!Convert.IsDBNull(enddate) && (enddate != null))
             {
-                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(obj3).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                sql = sql + " And downdate < TO_DATE('" + Convert.ToDateTime(enddate).AddDays(1.0).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             }
-            object obj4 = hash["APP_NO"];
-            if ((!Convert.IsDBNull(obj4) && (obj4 != null)) && (obj4.ToString() != string.Empty))
+            object APP_NO = hash["APP_NO"];
+            if ((!Convert.IsDBNull(APP_NO) && (APP_NO != null)) && (APP_NO.ToString() != string.Empty))
             {
-                sql = sql + " And APP_NO = '" + EscapeSqlText(obj4.ToString()) + "'";
+                sql = sql + " And APP_NO = '" + EscapeSqlText(APP_NO.ToString()) + "'";
             }
-            object obj5 = hash["SEQNO"];
-            if ((!Convert.IsDBNull(obj5) && (obj5 != null)) && (obj5.ToString() != string.Empty))
+            object SEQNO = hash["SEQNO"];
+            if ((!Convert.IsDBNull(SEQNO) && (SEQNO != null)) && (SEQNO.ToString() != string.Empty))
             {
-                sql = sql + " And SEQNO = '" + EscapeSqlText(obj5.ToString()) + "'";
+                sql = sql + " And SEQNO = '" + EscapeSqlText(SEQNO.ToString()) + "'";
             }
-            object obj6 = hash["COP_BILL_NO"];
-            if ((!Convert.IsDBNull(obj6) && (obj6 != null)) && (obj6.ToString() != string.Empty))
+            object COP_BILL_NO = hash["COP_BILL_NO"];
+            if ((!Convert.IsDBNull(COP_BILL_NO) && (COP_BILL_NO != null)) && (COP_BILL_NO.ToString() != string.Empty))
             {
-                sql = sql + " And COP_BILL_NO = '" + EscapeSqlText(obj6.ToString()) + "'";
+                sql = sql + " And COP_BILL_NO = '" + EscapeSqlText(COP_BILL_NO.ToString()) + "'";
             }
-            object obj7 = hash["Cop_Class"];
+            object Cop_Class = hash["Cop_Class"];
             // As in the other searches, Cop_Class "2" or empty adds no TransApplyType condition.
-            if (((!Convert.IsDBNull(obj7) && (obj7 != null)) && (obj7.ToString() != string.Empty)) && (obj7.ToString() != "2"))
+            if (((!Convert.IsDBNull(Cop_Class) && (Cop_Class != null)) && (Cop_Class.ToString() != string.Empty)) && (Cop_Class.ToString() != "2"))
             {
-                sql = sql + " And TransApplyType = '" + EscapeSqlText(obj7.ToString()) + "'";
+                sql = sql + " And TransApplyType = '" + EscapeSqlText(Cop_Class.ToString()) + "'";
             }
             DataBaseOra.FillDataTable(sql, dt);
             return dt;

@@ -297,8 +297,8 @@ namespace EntityData
         public string GetDownNptsEmlLog(string EMS_NO, DateTime DownDate)
         {
             string mysql = "select count(*) from DN_J2_NPTSEML_LOG where CopEmsNo = '" + EscapeSqlLiteral(EMS_NO) + "'";
-            mysql = mysql + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql = mysql + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int myNum = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (myNum > 0)
                 return "1";
@@ -487,8 +487,8 @@ namespace EntityData
         public string GetDownTaxLog(string TaxHeadSeqNo, DateTime DownDate)
         {
             string mysql = "select count(*) from DN_TAX_NEW_LOG where TaxHeadSeqNo = '" + EscapeSqlLiteral(TaxHeadSeqNo) + "'";
-            mysql = mysql + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql = mysql + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int myNum = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (myNum > 0)
                 return "1";
@@ -695,8 +695,8 @@ namespace EntityData
         public string GetDownSPAccNewLog(string keycode, DateTime DownDate)
         {
             string mysql = "select count(*) from DN_SPACC_NEW_LOG where entryId = '" + EscapeSqlLiteral(keycode) + "'";
-            mysql = mysql + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql = mysql + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int myNum = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (myNum > 0)
                 return "1";
@@ -920,8 +920,8 @@ namespace EntityData
         public string GetDownNemsLog(string EMS_NO, DateTime DownDate)
         {
             string mysql = "select count(*) from DN_NEMS_LOG where CopEmsNo = '" + EscapeSqlLiteral(EMS_NO) + "'";
-            mysql = mysql + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql = mysql + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql = mysql + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int myNum = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (myNum > 0)
                 return "1";

@@ -201,8 +201,8 @@ namespace EntityData
             // Limits the match to the calendar day of DownDate: from its midnight up to, but not
             // including, the next midnight. The time part of DownDate is ignored.
             string sql = "select count(*) from DN_NEMSTR_LOG where CopEmsNo = '" + EscapeSql(EMS_NO) + "'"
-                         + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
-                         + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                         + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
+                         + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int cnt = Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
             if (cnt > 0)
                 return "1";
@@ -352,8 +352,8 @@ namespace EntityData
         public string GetDownNemsDcrLog(string EMS_NO, DateTime DownDate)
         {
             string sql = "select count(*) from DN_NEMSDCR_LOG where CopEmsNo = '" + EscapeSql(EMS_NO) + "'"
-                         + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
-                         + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                         + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
+                         + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int cnt = Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
             if (cnt > 0)
                 return "1";
@@ -570,8 +570,8 @@ namespace EntityData
         public string GetDownInvtLog(string EMS_NO, DateTime DownDate)
         {
             string sql = "select count(*) from DN_INVTL_LOG where CopEmsNo = '" + EscapeSql(EMS_NO) + "'"
-                         + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
-                         + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                         + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
+                         + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int cnt = Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
             if (cnt > 0)
                 return "1";
@@ -773,8 +773,8 @@ namespace EntityData
         public string GetDownWelvatecLog(string SeqNO, DateTime DownDate)
         {
             string sql = "select count(*) from DN_WELVATEC_LOG where SeqNO = '" + EscapeSql(SeqNO) + "'"
-                         + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
-                         + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                         + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
+                         + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int cnt = Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
             if (cnt > 0)
                 return "1";
@@ -980,8 +980,8 @@ namespace EntityData
         public string GetDownWelvatecBillLog(string SeqNO, DateTime DownDate)
         {
             string sql = "select count(*) from DN_NBHLBILL_LOG where SeqNO = '" + EscapeSql(SeqNO) + "'"
-                         + " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
-                         + " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+                         + " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')"
+                         + " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int cnt = Convert.ToInt32(DataBaseOra.ExecuteScalar(sql));
             if (cnt > 0)
                 return "1";

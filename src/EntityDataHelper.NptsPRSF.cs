@@ -97,8 +97,8 @@ namespace EntityData
             string mysql = "select count(*) from DN_NPTSPR_LOG where SeqNO = '" + QuoteSqlValue(SeqNO) + "'";
             // The window runs from midnight on DownDate up to midnight on the next day. The time
             // part of DownDate is ignored.
-            mysql += " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql += " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql += " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql += " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int rows = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (rows > 0)
             {
@@ -263,8 +263,8 @@ namespace EntityData
 
 
             string mysql = "select count(*) from DN_NPTSSF_LOG where SeqNO = '" + QuoteSqlValue(SeqNO) + "'";
-            mysql += " And downdate >= TO_DATE('" + Convert.ToDateTime(DownDate).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
-            mysql += " And downdate < TO_DATE('" + Convert.ToDateTime(DownDate).AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql += " And downdate >= TO_DATE('" + DownDate.ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
+            mysql += " And downdate < TO_DATE('" + DownDate.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD')";
             int rows = Convert.ToInt32(DataBaseOra.ExecuteScalar(mysql));
             if (rows > 0)
             {

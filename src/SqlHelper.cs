@@ -71,7 +71,7 @@ namespace EntityData
 			}
 			private void parseSelectClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				// The statement must begin with SELECT; leading whitespace is skipped, and an
 				// empty string fails here.
 				if (this.tempPhrase.ToUpper() != "SELECT")
@@ -83,25 +83,25 @@ namespace EntityData
 				// is not kept.
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.SelectClause = text;
+				this.result.SelectClause = clause;
 			}
 			private void parseFromClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				// Each optional clause is parsed only if it appears next; clauses have to follow
 				// the order SELECT, FROM, WHERE, GROUP BY, HAVING, ORDER BY, COMPUTE.
 				if (this.tempPhrase == string.Empty)
@@ -115,27 +115,27 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
 				// A clause keyword followed by nothing, or directly by another keyword, is
 				// rejected.
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.FromClause = text;
+				this.result.FromClause = clause;
 			}
 			private void parseWhereClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				if (this.tempPhrase == string.Empty)
 				{
 					return;
@@ -147,25 +147,25 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.WhereClause = text;
+				this.result.WhereClause = clause;
 			}
 			private void parseGroupByClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				if (this.tempPhrase == string.Empty)
 				{
 					return;
@@ -182,25 +182,25 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.GroupByClause = text;
+				this.result.GroupByClause = clause;
 			}
 			private void parseHavingClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				if (this.tempPhrase == string.Empty)
 				{
 					return;
@@ -212,25 +212,25 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.HavingClause = text;
+				this.result.HavingClause = clause;
 			}
 			private void parseOrderByClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				if (this.tempPhrase == string.Empty)
 				{
 					return;
@@ -247,25 +247,25 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.OrderByClause = text;
+				this.result.OrderByClause = clause;
 			}
 			private void parseComputeClause()
 			{
-				string text = string.Empty;
+				string clause = string.Empty;
 				if (this.tempPhrase == string.Empty)
 				{
 					return;
@@ -277,21 +277,21 @@ namespace EntityData
 				this.parsePhrase();
 				while (this.isGenericPhrase(this.tempPhrase))
 				{
-					if (text == string.Empty)
+					if (clause == string.Empty)
 					{
-						text = this.tempPhrase;
+						clause = this.tempPhrase;
 					}
 					else
 					{
-						text = text + " " + this.tempPhrase;
+						clause = clause + " " + this.tempPhrase;
 					}
 					this.parsePhrase();
 				}
-				if (text == string.Empty)
+				if (clause == string.Empty)
 				{
 					throw new SqlHelper.InvalidSelectCommandException();
 				}
-				this.result.ComputeClause = text;
+				this.result.ComputeClause = clause;
 			}
 			private void parsePhrase()
 			{
@@ -457,8 +457,8 @@ namespace EntityData
 		{
 			// Every factory reads the process-wide currentDBMSType, so changing it while commands
 			// are being built would mix providers.
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.SQLServer:
 				return new SqlConnection(connString);
@@ -472,8 +472,8 @@ namespace EntityData
 		}
 		public static IDbCommand CreateDbCommand(string commandText, IDbConnection conn, IDbTransaction trans)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.SQLServer:
 				// The "as" casts give null on a provider mismatch, so a connection or transaction
@@ -487,8 +487,8 @@ namespace EntityData
 		}
 		public static IDbDataAdapter CreateDbDataAdapter(IDbCommand selectCommand)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.SQLServer:
 				return new SqlDataAdapter(selectCommand as SqlCommand);
@@ -504,8 +504,8 @@ namespace EntityData
 			// the InvalidCastException at the end.
 			if (paramType.Equals(typeof(decimal)))
 			{
-				DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-				switch (dBMSTypeEnum)
+				DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+				switch (dbmsType)
 				{
 				case DBMSTypeEnum.SQLServer:
 					// SQL Server parameter names carry the @ prefix here, while Oracle names stay
@@ -521,8 +521,8 @@ namespace EntityData
 			{
 				if (paramType.Equals(typeof(DateTime)))
 				{
-					DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-					switch (dBMSTypeEnum)
+					DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+					switch (dbmsType)
 					{
 					case DBMSTypeEnum.SQLServer:
 						return new SqlParameter("@" + paramName, SqlDbType.DateTime, 0, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -536,8 +536,8 @@ namespace EntityData
 				{
 					if (paramType.Equals(typeof(string)))
 					{
-						DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-						switch (dBMSTypeEnum)
+						DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+						switch (dbmsType)
 						{
 						case DBMSTypeEnum.SQLServer:
 							return new SqlParameter("@" + paramName, SqlDbType.VarChar, 4000, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -551,8 +551,8 @@ namespace EntityData
 					{
 						if (paramType.Equals(typeof(char)))
 						{
-							DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-							switch (dBMSTypeEnum)
+							DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+							switch (dbmsType)
 							{
 							case DBMSTypeEnum.SQLServer:
 								return new SqlParameter("@" + paramName, SqlDbType.Char, 1, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -566,8 +566,8 @@ namespace EntityData
 						{
 							if (paramType.Equals(typeof(byte[])))
 							{
-								DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-								switch (dBMSTypeEnum)
+								DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+								switch (dbmsType)
 								{
 								case DBMSTypeEnum.SQLServer:
 									// Binary data is sized at int.MaxValue so no length limit is
@@ -583,8 +583,8 @@ namespace EntityData
 							{
 								if (paramType.Equals(typeof(byte)))
 								{
-									DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-									switch (dBMSTypeEnum)
+									DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+									switch (dbmsType)
 									{
 									case DBMSTypeEnum.SQLServer:
 										return new SqlParameter("@" + paramName, SqlDbType.VarBinary, 1, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -598,8 +598,8 @@ namespace EntityData
 								{
 									if (paramType.Equals(typeof(sbyte)))
 									{
-										DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-										switch (dBMSTypeEnum)
+										DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+										switch (dbmsType)
 										{
 										case DBMSTypeEnum.SQLServer:
 											// sbyte is mapped to SmallInt on SQL Server, the
@@ -618,8 +618,8 @@ namespace EntityData
 										// Int.
 										if (paramType.Equals(typeof(short)) || paramType.Equals(typeof(ushort)))
 										{
-											DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-											switch (dBMSTypeEnum)
+											DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+											switch (dbmsType)
 											{
 											case DBMSTypeEnum.SQLServer:
 												return new SqlParameter("@" + paramName, SqlDbType.SmallInt, 0, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -633,8 +633,8 @@ namespace EntityData
 										{
 											if (paramType.Equals(typeof(int)) || paramType.Equals(typeof(uint)))
 											{
-												DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-												switch (dBMSTypeEnum)
+												DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+												switch (dbmsType)
 												{
 												case DBMSTypeEnum.SQLServer:
 													return new SqlParameter("@" + paramName, SqlDbType.Int, 0, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -648,8 +648,8 @@ namespace EntityData
 											{
 												if (paramType.Equals(typeof(long)) || paramType.Equals(typeof(ulong)))
 												{
-													DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-													switch (dBMSTypeEnum)
+													DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+													switch (dbmsType)
 													{
 													case DBMSTypeEnum.SQLServer:
 														return new SqlParameter("@" + paramName, SqlDbType.BigInt, 0, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -666,8 +666,8 @@ namespace EntityData
 												{
 													if (paramType.Equals(typeof(float)))
 													{
-														DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-														switch (dBMSTypeEnum)
+														DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+														switch (dbmsType)
 														{
 														case DBMSTypeEnum.SQLServer:
 															return new SqlParameter("@" + paramName, SqlDbType.Real, 0, direction, isNullable, 24, 0, sourceColumn, sourceVersion, null);
@@ -681,8 +681,8 @@ namespace EntityData
 													{
 														if (paramType.Equals(typeof(double)))
 														{
-															DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-															switch (dBMSTypeEnum)
+															DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+															switch (dbmsType)
 															{
 															case DBMSTypeEnum.SQLServer:
 																return new SqlParameter("@" + paramName, SqlDbType.Float, 0, direction, isNullable, 38, 0, sourceColumn, sourceVersion, null);
@@ -696,8 +696,8 @@ namespace EntityData
 														{
 															if (paramType.Equals(typeof(bool)))
 															{
-																DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-																switch (dBMSTypeEnum)
+																DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+																switch (dbmsType)
 																{
 																case DBMSTypeEnum.SQLServer:
 																	return new SqlParameter("@" + paramName, SqlDbType.Bit, 0, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -713,8 +713,8 @@ namespace EntityData
 																// be bound without knowing the column type.
 																if (paramType.Equals(typeof(DBNull)))
 																{
-																	DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-																	switch (dBMSTypeEnum)
+																	DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+																	switch (dbmsType)
 																	{
 																	case DBMSTypeEnum.SQLServer:
 																		return new SqlParameter("@" + paramName, SqlDbType.VarChar, 8, direction, isNullable, 0, 0, sourceColumn, sourceVersion, null);
@@ -779,8 +779,8 @@ namespace EntityData
 		public static string CreateParameterPlaceHolder(string paramName)
 		{
 			string result;
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.SQLServer:
 				result = "@" + paramName;
@@ -904,8 +904,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Stdev(string exp, bool distinct)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -919,8 +919,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Var(string exp, bool distinct)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -934,8 +934,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToCharFromDateTime(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "VARCHAR_FORMAT(" + exp + ", 'YYYY-MM-DD HH24:MI:SS')";
@@ -946,8 +946,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToCharFromDate(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "VARCHAR_FORMAT(" + exp + ", 'YYYY-MM-DD')";
@@ -958,8 +958,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToDateTimeFromChar(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "TIMESTAMP_FORMAT(" + exp + ", 'YYYY-MM-DD HH24:MI:SS')";
@@ -970,8 +970,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToDateFromChar(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "TIMESTAMP_FORMAT(" + exp + ", 'YYYY-MM-DD')";
@@ -982,8 +982,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToChar(string exp, int size)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum == DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType == DBMSTypeEnum.ORACLE)
 			{
 				return "CAST(" + exp + " AS VARCHAR2(" + size.ToString() + "))";
 			}
@@ -991,8 +991,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToDateTime(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "TIMESTAMP(" + exp + ")";
@@ -1003,8 +1003,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToInteger(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum == DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType == DBMSTypeEnum.ORACLE)
 			{
 				return "CAST(" + exp + " AS NUMBER(10))";
 			}
@@ -1012,8 +1012,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_ToDecimal(string exp, int precision, int scale)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum == DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType == DBMSTypeEnum.ORACLE)
 			{
 				return "CAST(" + exp + " AS NUMBER(" + precision.ToString() + ", " + scale.ToString() + "))";
 			}
@@ -1021,8 +1021,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_GetDate()
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "CURRENT TIMESTAMP";
@@ -1033,117 +1033,117 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_DateAdd(string datePart, int number, string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			int num;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			int partIndex;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			{
 				// datePart is upper-cased before lookup, so "yy" and "YY" are treated alike; a
 				// null datePart throws here, before the null check below.
-				string text = datePart.ToUpper();
-				string text2;
-				if (text != null)
+				string upperDatePart = datePart.ToUpper();
+				string result;
+				if (upperDatePart != null)
 				{
 					// The datepart codes follow the SQL Server DATEADD abbreviations; any other
 					// code throws "No such datepart." on DB2 and Oracle.
-					Dictionary<string, int> dictionary = new Dictionary<string, int>(9);
-					dictionary.Add("YY", 0);
-					dictionary.Add("QQ", 1);
-					dictionary.Add("MM", 2);
-					dictionary.Add("DD", 3);
-					dictionary.Add("DW", 4);
-					dictionary.Add("DY", 5);
-					dictionary.Add("HH", 6);
-					dictionary.Add("MI", 7);
-					dictionary.Add("SS", 8);
-					if (dictionary.TryGetValue(text, out num))
+					Dictionary<string, int> partIndexes = new Dictionary<string, int>(9);
+					partIndexes.Add("YY", 0);
+					partIndexes.Add("QQ", 1);
+					partIndexes.Add("MM", 2);
+					partIndexes.Add("DD", 3);
+					partIndexes.Add("DW", 4);
+					partIndexes.Add("DY", 5);
+					partIndexes.Add("HH", 6);
+					partIndexes.Add("MI", 7);
+					partIndexes.Add("SS", 8);
+					if (partIndexes.TryGetValue(upperDatePart, out partIndex))
 					{
-						switch (num)
+						switch (partIndex)
 						{
 						case 0:
-							text2 = "(";
+							result = "(";
 							// The sign is written as an operator and the magnitude as Math.Abs, so
 							// number = -5 gives "(exp - 5 YEARS)".
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" YEARS)"
 							});
-							return text2;
+							return result;
 						case 1:
-							text2 = "(";
+							result = "(";
 							// A quarter is written as three months: 2 quarters gives "(exp + 6
 							// MONTHS)", and -1 gives "(exp - 3 MONTHS)".
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number * 3).ToString(),
 								" MONTHS)"
 							});
-							return text2;
+							return result;
 						case 2:
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" MONTHS)"
 							});
-							return text2;
+							return result;
 						case 3:
 						case 4:
 						case 5:
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" DAYS)"
 							});
-							return text2;
+							return result;
 						case 6:
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" HOURS)"
 							});
-							return text2;
+							return result;
 						case 7:
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" MINUTES)"
 							});
-							return text2;
+							return result;
 						case 8:
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								" SECONDS)"
 							});
-							return text2;
+							return result;
 						}
 					}
 				}
@@ -1151,113 +1151,113 @@ namespace EntityData
 			}
 			case DBMSTypeEnum.ORACLE:
 			{
-				string text = datePart.ToUpper();
-				string text2;
-				if (text != null)
+				string upperDatePart = datePart.ToUpper();
+				string result;
+				if (upperDatePart != null)
 				{
-					Dictionary<string, int> dictionary = new Dictionary<string, int>(9);
-					dictionary.Add("YY", 0);
-					dictionary.Add("QQ", 1);
-					dictionary.Add("MM", 2);
-					dictionary.Add("DD", 3);
-					dictionary.Add("DW", 4);
-					dictionary.Add("DY", 5);
-					dictionary.Add("HH", 6);
-					dictionary.Add("MI", 7);
-					dictionary.Add("SS", 8);
-					if (dictionary.TryGetValue(text, out num))
+					Dictionary<string, int> partIndexes = new Dictionary<string, int>(9);
+					partIndexes.Add("YY", 0);
+					partIndexes.Add("QQ", 1);
+					partIndexes.Add("MM", 2);
+					partIndexes.Add("DD", 3);
+					partIndexes.Add("DW", 4);
+					partIndexes.Add("DY", 5);
+					partIndexes.Add("HH", 6);
+					partIndexes.Add("MI", 7);
+					partIndexes.Add("SS", 8);
+					if (partIndexes.TryGetValue(upperDatePart, out partIndex))
 					{
-						switch (num)
+						switch (partIndex)
 						{
 						case 0:
-							text2 = "ADD_MONTHS(";
+							result = "ADD_MONTHS(";
 							// ADD_MONTHS takes a signed month count, so years are multiplied by 12
 							// and no sign is split off: -2 years gives ADD_MONTHS(exp, -24).
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								", ",
 								(number * 12).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 1:
-							text2 = "ADD_MONTHS(";
-							text2 = string.Concat(new string[]
+							result = "ADD_MONTHS(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								", ",
 								(number * 3).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 2:
-							text2 = "ADD_MONTHS(";
-							text2 = string.Concat(new string[]
+							result = "ADD_MONTHS(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								", ",
 								number.ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 3:
 						case 4:
 						case 5:
 							// DD, DW and DY all add whole days, so the three dateparts behave the
 							// same here.
-							text2 = "(";
-							text2 = string.Concat(new string[]
+							result = "(";
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs(number).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 6:
-							text2 = "(";
+							result = "(";
 							// Hours become a fraction of a day: 6 hours gives 6 / 24 = 0.25.
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs((decimal)number / 24m).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 7:
-							text2 = "(";
+							result = "(";
 							// Oracle date arithmetic counts in days, so minutes become a fraction
 							// of a day: 30 minutes gives 30 / 1440 = 0.0208333..., which is
 							// written in the current culture's decimal format.
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs((decimal)number / 1440m).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						case 8:
-							text2 = "(";
+							result = "(";
 							// Seconds become a fraction of a day: 3600 seconds gives 3600 / 86400
 							// = 0.041666...
-							text2 = string.Concat(new string[]
+							result = string.Concat(new string[]
 							{
-								text2,
+								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
 								Math.Abs((decimal)number / 86400m).ToString(),
 								")"
 							});
-							return text2;
+							return result;
 						}
 					}
 				}
@@ -1270,9 +1270,9 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_DateDiff(string datePart, string expStart, string expEnd)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
 			string result;
-			switch (dBMSTypeEnum)
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				switch (datePart.ToUpper())
@@ -1450,8 +1450,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Year(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "YEAR(" + exp + ")";
@@ -1462,8 +1462,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Month(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "MONTH(" + exp + ")";
@@ -1474,8 +1474,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Day(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "DAY(" + exp + ")";
@@ -1486,8 +1486,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_DayOfWeek(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "DAYOFWEEK(" + exp + ")";
@@ -1498,8 +1498,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_DayOfYear(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "DAYOFYEAR(" + exp + ")";
@@ -1510,8 +1510,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Hour(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "HOUR(" + exp + ")";
@@ -1522,8 +1522,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Minute(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "MINUTE(" + exp + ")";
@@ -1534,8 +1534,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Seconds(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "SECOND(" + exp + ")";
@@ -1546,44 +1546,39 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Concat(string exp, params string[] expOthers)
 		{
-			string text = "(" + exp + ")";
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			int num;
-			switch (dBMSTypeEnum)
+			string result = "(" + exp + ")";
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			int i;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
 				if (expOthers != null)
 				{
-					for (num = 0; num < expOthers.Length; num++)
+					for (i = 0; i < expOthers.Length; i++)
 					{
-						text = text + " || (" + expOthers[num] + ")";
+						result = result + " || (" + expOthers[i] + ")";
 					}
 				}
-				return text;
+				return result;
 			}
 			if (expOthers != null)
 			{
-				for (num = 0; num < expOthers.Length; num++)
+				for (i = 0; i < expOthers.Length; i++)
 				{
-					text = text + " + (" + expOthers[num] + ")";
+					result = result + " + (" + expOthers[i] + ")";
 				}
 			}
-			return text;
+			return result;
 		}
 		public static string MakeSqlFun_Concat(string exp, string expOther)
 		{
-			string exp2 = exp;
-			string[] expOthers = new string[]
-			{
-				expOther
-			};
-			return SqlHelper.MakeSqlFun_Concat(exp2, expOthers);
+			return SqlHelper.MakeSqlFun_Concat(exp, new string[] { expOther });
 		}
 		public static string MakeSqlFun_Len(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -1597,8 +1592,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Char(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum != DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType != DBMSTypeEnum.ORACLE)
 			{
 				return "Char(" + exp + ")";
 			}
@@ -1614,8 +1609,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Substring(string exp, int start, int length)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -1625,8 +1620,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Left(string exp, int length)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum == DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType == DBMSTypeEnum.ORACLE)
 			{
 				return "SUBSTR(" + exp + ", 1, " + length.ToString() + ")";
 			}
@@ -1638,8 +1633,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_CharIndex(string exp, string partten)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "POSSTR(" + exp + ", " + SqlHelper.MakeSqlConstantString(partten) + ")";
@@ -1650,8 +1645,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Space(string expLength)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			if (dBMSTypeEnum != DBMSTypeEnum.ORACLE)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			if (dbmsType != DBMSTypeEnum.ORACLE)
 			{
 				return "SPACE(" + expLength + ")";
 			}
@@ -1668,8 +1663,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Trim(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -1683,8 +1678,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Mod(string exp, string exp1)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -1694,8 +1689,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Ceiling(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 			case DBMSTypeEnum.ORACLE:
@@ -1709,8 +1704,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Truncate(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "CAST(" + exp + " AS INTEGER)";
@@ -1732,8 +1727,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_IsEmptyOrNull(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "VALUE(" + exp + ", '') = ''";
@@ -1746,8 +1741,8 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_IsNull(string exp, string expReplacement)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "VALUE(" + exp + ", " + expReplacement + ")";
@@ -1758,20 +1753,20 @@ namespace EntityData
 		}
 		public static string MakeSqlFun_Coalesce(string exp1, string exp2, params string[] expOthers)
 		{
-			string text = "COALESCE(" + exp1 + ", " + exp2;
+			string result = "COALESCE(" + exp1 + ", " + exp2;
 			if (expOthers != null)
 			{
 				for (int i = 0; i < expOthers.Length; i++)
 				{
-					text = text + ", " + expOthers[i];
+					result = result + ", " + expOthers[i];
 				}
 			}
-			return text + ")";
+			return result + ")";
 		}
 		public static string MakeSqlFun_Select(string exp)
 		{
-			DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-			switch (dBMSTypeEnum)
+			DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+			switch (dbmsType)
 			{
 			case DBMSTypeEnum.DB2:
 				return "SELECT " + exp + " FROM SYSIBM.SYSDUMMY";
@@ -1792,8 +1787,8 @@ namespace EntityData
 			{
 				if (value is DateTime)
 				{
-					DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-					switch (dBMSTypeEnum)
+					DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+					switch (dbmsType)
 					{
 					case DBMSTypeEnum.DB2:
 						// DB2 receives a timestamp literal with six zero fractional digits, so any
@@ -1827,8 +1822,8 @@ namespace EntityData
 								// Each byte takes two hex digits, and 16 extra characters leave
 								// room for the prefix and suffix.
 								StringBuilder stringBuilder = new StringBuilder(string.Empty, ((byte[])value).Length * 2 + 16);
-								DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-								switch (dBMSTypeEnum)
+								DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+								switch (dbmsType)
 								{
 								case DBMSTypeEnum.DB2:
 									stringBuilder.Append("BX'");
@@ -1849,8 +1844,8 @@ namespace EntityData
 								// The suffix depends on the same dialect as the prefix: DB2 closes
 								// BX' with a quote, Oracle closes HEXTORAW(' with "')", and the 0x
 								// form needs no suffix.
-								dBMSTypeEnum = SqlHelper.currentDBMSType;
-								switch (dBMSTypeEnum)
+								dbmsType = SqlHelper.currentDBMSType;
+								switch (dbmsType)
 								{
 								case DBMSTypeEnum.DB2:
 									stringBuilder.Append("'");
@@ -1865,8 +1860,8 @@ namespace EntityData
 							{
 								if (value is byte)
 								{
-									DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-									switch (dBMSTypeEnum)
+									DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+									switch (dbmsType)
 									{
 									case DBMSTypeEnum.DB2:
 										result = "BX'" + ((byte)value).ToString("X2") + "'";
@@ -1943,8 +1938,8 @@ namespace EntityData
 				// arrParam, in key order.
 				if (keys.IsNull(i))
 				{
-					DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-					if (dBMSTypeEnum != DBMSTypeEnum.ORACLE)
+					DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+					if (dbmsType != DBMSTypeEnum.ORACLE)
 					{
 						stringBuilder.Append(" IS NULL");
 					}
@@ -1983,8 +1978,8 @@ namespace EntityData
 				stringBuilder.Append(keys.NameOf(i));
 				if (keys.IsNull(i))
 				{
-					DBMSTypeEnum dBMSTypeEnum = SqlHelper.currentDBMSType;
-					if (dBMSTypeEnum != DBMSTypeEnum.ORACLE)
+					DBMSTypeEnum dbmsType = SqlHelper.currentDBMSType;
+					if (dbmsType != DBMSTypeEnum.ORACLE)
 					{
 						stringBuilder.Append(" IS NULL");
 					}

@@ -446,7 +446,7 @@ namespace EntityData
 		{
 			xs.XmlResolver = new XmlUrlResolver();
 			xs.Add(XmlSerializeHelper.GetParamSchema());
-			return new XmlQualifiedName(@"TableKeys", @"http://schemas.example/XMLSchema");
+			return new XmlQualifiedName(@"TableKeys", XmlSerializeHelper.NameSpaceCyroria);
 		}
 
 		public XmlSchema GetSchema()

@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace EntityData
 {
@@ -1227,7 +1228,7 @@ namespace EntityData
 								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
-								Math.Abs((decimal)number / 24m).ToString(),
+								Math.Abs((decimal)number / 24m).ToString(CultureInfo.InvariantCulture),
 								")"
 							});
 							return result;
@@ -1235,13 +1236,13 @@ namespace EntityData
 							result = "(";
 							// Oracle date arithmetic counts in days, so minutes become a fraction
 							// of a day: 30 minutes gives 30 / 1440 = 0.0208333..., which is
-							// written in the current culture's decimal format.
+							// written with a decimal point whatever the current culture.
 							result = string.Concat(new string[]
 							{
 								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
-								Math.Abs((decimal)number / 1440m).ToString(),
+								Math.Abs((decimal)number / 1440m).ToString(CultureInfo.InvariantCulture),
 								")"
 							});
 							return result;
@@ -1254,7 +1255,7 @@ namespace EntityData
 								result,
 								exp,
 								(number >= 0) ? " + " : " - ",
-								Math.Abs((decimal)number / 86400m).ToString(),
+								Math.Abs((decimal)number / 86400m).ToString(CultureInfo.InvariantCulture),
 								")"
 							});
 							return result;
@@ -1722,8 +1723,8 @@ namespace EntityData
 		{
 			// The format drops trailing zeros but keeps one integer digit, so 2.5m gives "2.5",
 			// 0.5m gives "0.5" and 0 gives "0"; digits beyond eight decimal places are rounded
-			// away, and the decimal separator follows the current culture.
-			return "POWER(" + exp + ", " + power.ToString("#########0.########") + ")";
+			// away, and the decimal separator is a point whatever the current culture.
+			return "POWER(" + exp + ", " + power.ToString("#########0.########", CultureInfo.InvariantCulture) + ")";
 		}
 		public static string MakeSqlFun_IsEmptyOrNull(string exp)
 		{
@@ -1906,9 +1907,9 @@ namespace EntityData
 										}
 										else
 										{
-											// Other values use ToString(), so numeric formatting
-											// follows the current culture.
-											result = value.ToString();
+											// Other values are written in the invariant culture, so
+											// numbers keep a decimal point.
+											result = Convert.ToString(value, CultureInfo.InvariantCulture);
 										}
 									}
 								}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using EntityData;
 using Xunit;
 
@@ -110,6 +111,27 @@ namespace EntityData.Tests
             OracleStandIn.Connect();
             Assert.Equal("[   ]", OracleStandIn.Scalar("select '[' || " + SqlHelper.MakeSqlFun_Space("3") + " || ']' from dual"));
             Assert.Equal(1d, Convert.ToDouble(OracleStandIn.Scalar("select " + SqlHelper.MakeSqlFun_Power("4", 0m) + " from dual")));
+        }
+
+        [Fact]
+        public void NumbersInSqlTextKeepADecimalPointUnderACommaCulture()
+        {
+            CultureInfo savedCulture = CultureInfo.CurrentCulture;
+            DBMSTypeEnum saved = SqlHelper.CurrentDBMSType;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                SqlHelper.CurrentDBMSType = DBMSTypeEnum.ORACLE;
+                Assert.Equal("1.5", SqlHelper.MakeSqlConstantString(1.5m));
+                Assert.Equal("(d + 0.25)", SqlHelper.MakeSqlFun_DateAdd("HH", 6, "d"));
+                OracleStandIn.Connect();
+                Assert.Equal(2d, Convert.ToDouble(OracleStandIn.Scalar("select " + SqlHelper.MakeSqlFun_Power("4", 0.5m) + " from dual")));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = savedCulture;
+                SqlHelper.CurrentDBMSType = saved;
+            }
         }
 
         [Fact]
